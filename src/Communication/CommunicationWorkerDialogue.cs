@@ -1,0 +1,58 @@
+/*
+ * Extends the progress dialogue with a settings object of type CfgT, which is handed to the
+ * background task along with the printer, worker and error list. Each constructor passes a null
+ * delegate to the base class and keeps its own delegate here. Because of that, the overridden
+ * OnExecuteWorker chooses which delegate runs, not the base version. The result of a return-value
+ * task goes into the inherited Value property.
+ */
+using Telbetec.FiscalPrinterComm;
+using System.ComponentModel;
+using System.Collections.Generic;
+using Telbetec.FiscalPrinterService.Configuration;
+
+namespace Telbetec.FiscalPrinterService.Communication
+{
+    internal sealed class CommunicationWorkerDialogue<ValT, CfgT> : CommunicationWorkerDialogue<ValT>
+    {
+        public delegate void ParametrisedCommunucationWork2(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, ValT argument, CfgT settings);
+        public delegate ValT ReturnValueCommunucationWork2(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, CfgT settings);
+
+        private readonly ParametrisedCommunucationWork2 parametrisedCommunucationWorker;
+        private readonly ReturnValueCommunucationWork2 returnValueCommunucationWorker;
+
+
+
+        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ParametrisedCommunucationWork2 communucationWorker, ValT arguments, CfgT settings)
+            : base(configuration, null, arguments)
+        {
+            this.Settings = settings;
+            this.parametrisedCommunucationWorker = communucationWorker;
+        }
+        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ReturnValueCommunucationWork2 communucationWorker, CfgT settings)
+            : base(configuration, null)
+        {
+            this.Settings = settings;
+            this.returnValueCommunucationWorker = communucationWorker;
+        }
+
+        public CfgT Settings { get; }
+
+        /// <summary>
+        /// Runs on the worker thread. Only one of the two delegates is set, by whichever
+        /// constructor ran. A null return-value delegate means the parametrised one runs, with the
+        /// argument that the base class passed to RunWorkerAsync.
+        /// </summary>
+        protected override void OnExecuteWorker(FiscalPrinter printer, BackgroundWorker activeWorker, ValT argument)
+        {
+            if (returnValueCommunucationWorker == null)
+            {
+                parametrisedCommunucationWorker(printer, activeWorker, ErrorList, argument, Settings);
+            }
+            else
+            {
+                Value = returnValueCommunucationWorker(printer, activeWorker, ErrorList, Settings);
+            }
+        }
+
+    }
+}

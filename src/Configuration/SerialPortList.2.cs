@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Management;
+
+namespace Telbetec.FiscalPrinterService.Configuration
+{
+    internal static class SerialPortList
+    {
+        #region « Public methods »
+
+        /// <summary>
+        /// Starts from the system port names. Each WMI entry replaces the same-named port so it
+        /// carries a description, and ports known only to WMI are added. The result is sorted by
+        /// name.
+        /// </summary>
+        public static List<SerialPortInformation> GetPortsList()
+        {
+            var portsList = GetPortNamesList();
+
+            using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_SerialPort"))
+            {
+                var searchResults = searcher.Get();
+                if (searchResults == null)
+                {
+                    portsList.Sort();
+                    return portsList;
+                }
+                foreach (var entryObject in searchResults)
+                {
+                    string description = entryObject["Description"].ToString();
+                    string portName = entryObject["DeviceID"].ToString();
+                    // The match ignores case, and only the first match is removed.
+                    RemovePort(portsList, portName);
+                    portsList.Add(new SerialPortInformation(portName, description));
+                }
+
+            }
+            portsList.Sort();
+            return portsList;
+        }
+        #endregion
+        #region « Private methods »
+
+        private static List<SerialPortInformation> GetPortNamesList()
+        {
+            string[] portNames = SerialPort.GetPortNames();
+            var list = new List<SerialPortInformation>(portNames.Length);
+            foreach (string portName in portNames)
+            {
+                list.Add(new SerialPortInformation(portName, null));
+            }
+            return list;
+        }
+
+        private static void RemovePort(List<SerialPortInformation> list, string portName)
+        {
+            for (var i = 0; i < list.Count;i++)
+            {
+                if (String.Equals(list[i].PortName, portName, StringComparison.OrdinalIgnoreCase))
+                {
+                    list.RemoveAt(i);
+                    return;
+                }
+            }
+        }
+
+        #endregion
+    }
+}

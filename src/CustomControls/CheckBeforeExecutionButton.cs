@@ -1,0 +1,29 @@
+/*
+ * Button whose Click runs only when CheckBeforeExecution handlers leave Cancel false: the
+ * arguments start cancelled, so with no subscriber the click is dropped, and with several handlers
+ * the last value set decides.
+ */
+namespace Telbetec.FiscalPrinterService.CustomControls
+{
+	using System;
+	using System.ComponentModel;
+	using System.Windows.Forms;
+
+	[DefaultEvent(nameof(CheckBeforeExecution))]
+	internal sealed class CheckBeforeExecutionButton : Button
+	{
+		public event EventHandler<CancelEventArgs> CheckBeforeExecution;
+
+		protected override void OnClick(EventArgs e)
+		{
+			var ce = new CancelEventArgs(true);
+			this.OnCheckBeforeExecution(ce);
+			if (ce.Cancel)
+				return;
+
+			base.OnClick(e);
+		}
+
+		private void OnCheckBeforeExecution(CancelEventArgs e) => this.CheckBeforeExecution?.Invoke(this, e);
+	}
+}

@@ -1,0 +1,266 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Telbetec.FiscalPrinterService
+{
+    /// <summary>
+    /// Used to draw a progress state or other type of gauges
+    /// </summary>
+    internal sealed class ProgressStateDrawing
+    {
+        #region Private Constants
+        /// <summary>
+        /// The bitmap is drawn at BarZoomRange times the picture box size and shown zoomed.
+        /// BarZoomRange is also the outline pen width and the amount the path is shrunk.
+        /// </summary>
+        const float BarCornerRounding = 0.3f;
+        const int BarStartPaddingX = 0;
+        const int BarStartPaddingY = 0;
+        const int BarZoomRange = 3;
+        const int DefaultMaximum = 100;
+        #endregion
+        #region Private Fields
+        private readonly PictureBox pictureBox;
+        #endregion
+
+        #region « Properties »
+        public bool DrawScaleGauge { get; set; }
+
+        public int Maximal { get; set; }
+
+        public int Minimal { get; set; }
+
+        public int Value { get; set; }
+
+        #endregion
+        #region CTOR
+
+        /// <summary>
+        /// Maximal starts at 100 and Minimal at 0, so a new instance works as a percent gauge.
+        /// </summary>
+        public ProgressStateDrawing([NotNull] PictureBox pictureBox)
+        {
+
+            this.pictureBox = pictureBox;
+            Maximal = DefaultMaximum;
+        }
+
+        #endregion
+
+        #region « Public methods »
+        /// <summary>
+        /// Clears the specified image box.
+        /// </summary>
+        public void DrawEmpty()
+        {
+            Draw(Color.White, x => { });
+        }
+
+        /// <summary>
+        /// Draws a dashboard moving state.
+        /// </summary>
+        public void DrawIndeterminate(Color color)
+        {
+            Draw(color, IndeterminateDraw);
+        }
+
+        /// <summary>
+        /// Draws the state.
+        /// </summary>
+        public void DrawState(Color color)
+        {
+            // A value outside Minimal..Maximal draws the moving pattern in OrangeRed and ignores
+            // the given colour.
+            if (Value<Minimal || Value > Maximal)
+            {
+                Draw(Color.OrangeRed, IndeterminateDraw);
+            }
+            else
+            {
+                Draw(color, ProgressDraw);
+            }
+        }
+        #endregion
+
+        #region « Private methods »
+        /// <summary>
+        /// Draws nine ticks at each tenth of the width. Only the middle tick starts at half height;
+        /// the others start at three quarters. Example: width 300 and height 60 give ticks at x =
+        /// 30, 60 … 270, the middle one from y = 30 and the others from y = 45.
+        /// </summary>
+        private static void DrawScaleBars([NotNull] Graphics g, [NotNull] Pen cornerPen, int x, int y,
+            int width, int height)
+        {
+            float intervalWidth = width/10.0f;
+            float intervalHeight = height/2.0f;
+            int bottom = y + height;
+            float linesStartY = bottom - intervalHeight/2.0f;
+
+            for (int i = 1; i < 10; i++)
+            {
+                float posX = x + i*intervalWidth;
+                PointF start = new PointF(posX, i == 5 ? y + intervalHeight : linesStartY);
+                PointF finish = new PointF(posX, bottom);
+                g.DrawLine(cornerPen, start, finish);
+            }
+        }
+
+        [NotNull]
+        private static GraphicsPath GetRoundedCornerPath(int x, int y, int width, int height, float rounding)
+        {
+            GraphicsPath path = new GraphicsPath();
+            // The rounding is a fraction of the shorter side, and the arc box is twice that size.
+            // Example: 297 x 57 with 0.3 gives baseRadius 17.1 and a 34.2 arc box.
+            float baseRadius = Math.Min(width, height)*rounding; // some fixed value in percentage 
+            float radius = baseRadius + baseRadius;
+            PointF start = new PointF(x + baseRadius, y);
+            PointF end = new PointF(x + width - baseRadius, y);
+            path.AddLine(start, end); // Top
+
+            // make rectangle with size of radius
+            RectangleF corner = new RectangleF(x + width - radius, y, radius, radius);
+            path.AddArc(corner, 270, 90); // Sets all points between figures
+
+            start = new PointF(x + width, y + baseRadius);
+            end = new PointF(x + width, y + height - baseRadius);
+            path.AddLine(start, end); // Right Line
+
+            corner.Y = y + height - radius; // move rectangle to bottom
+            path.AddArc(corner, 0, 90);
+
+            start = new PointF(x + width - baseRadius, y + height);
+            end = new PointF(x + baseRadius, y + height);
+            path.AddLine(start, end); // Bottom
+
+            corner.X = x; // move rectangle to left
+            path.AddArc(corner, 90, 90);
+
+            start = new PointF(x, y + height - baseRadius);
+            end = new PointF(x, y + baseRadius);
+            path.AddLine(start, end); // Left-Upper Line
+
+            corner.Y = y; // move rectangle to top
+            path.AddArc(corner, 180, 90);
+
+            path.CloseFigure();
+
+            return path;
+        }
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "RCS1050:Add argument list to object creation expression.", Justification = "rule conflict")]
+        private void Draw([NotNull] Color color, [NotNull] Action<DrawVariables> drawMethod)
+        {
+            int width = pictureBox.Width*BarZoomRange;
+            int height = pictureBox.Height*BarZoomRange;
+
+            // The bitmap is created only when the box has no image yet. Later calls redraw that
+            // same image.
+            if (pictureBox.Image == null)
+            {
+                pictureBox.Image = new Bitmap(width, height);
+                pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+            }
+            // Invalidate only queues a repaint, so the drawing below is finished before the box
+            // paints.
+            pictureBox.Invalidate();
+            DrawVariables draw = new DrawVariables
+                {
+                    MainColor = color,
+                    Height = height,
+                    Width = width,
+                };
+            // The path is BarZoomRange smaller than the bitmap in width and height, which matches
+            // the outline pen width.
+            using (Graphics graphics = draw.DrawGraphics = Graphics.FromImage(pictureBox.Image))
+            using (GraphicsPath path = draw.Path = GetRoundedCornerPath(BarStartPaddingX, BarStartPaddingY,
+                width - BarZoomRange, height - BarZoomRange, BarCornerRounding))
+            using (SolidBrush brush = draw.DrawBrush = new SolidBrush(Color.FromKnownColor(KnownColor.ControlLight)))
+            using (Pen cornerPen = new Pen(Color.FromKnownColor(KnownColor.ControlText), BarZoomRange))
+            {
+                // Order matters: first the background, then the state, then the outline and ticks
+                // on top, so the state fill never covers the outline.
+                draw.DrawGraphics.FillPath(draw.DrawBrush, draw.Path);
+                drawMethod(draw);
+                draw.DrawGraphics.DrawPath(cornerPen, draw.Path);
+                if (DrawScaleGauge)
+                {
+                    DrawScaleBars(draw.DrawGraphics, cornerPen, BarStartPaddingX, BarStartPaddingY, width, height);
+                }
+            }
+        }
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Design", "CC0091:Use static method", Justification = "rule conflict")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S2325:Methods and properties that don't access instance data should be static", Justification = "rule conflict")]
+        private void IndeterminateDraw([NotNull] DrawVariables draw)
+        {
+            // Two horizontal gradients go from transparent at the edges to MainColor in the
+            // middle. Each brush runs "size" past the centre, but its clip runs only half of that,
+            // so the halves meet without a seam. Example: width 300 gives centre 150 and size 1.5.
+            // The left clip ends at 150.75 and the right clip starts at 149.25.
+            float halfImageWidth = draw.Width/2.0f;
+
+            float size = draw.Width*0.005f;
+            RectangleF halfRectangle = new RectangleF(0, 0, halfImageWidth + size, draw.Height);
+            RectangleF halfClippedRectangle = new RectangleF(0, 0, halfImageWidth + size/2.0f, draw.Height);
+
+            using (LinearGradientBrush brush = new LinearGradientBrush(halfRectangle,
+                Color.Empty, draw.MainColor, LinearGradientMode.Horizontal))
+            {
+                draw.DrawGraphics.IntersectClip(halfClippedRectangle);
+                draw.DrawGraphics.FillPath(brush, draw.Path);
+                draw.DrawGraphics.ResetClip();
+            }
+            halfRectangle.X = halfImageWidth - size;
+            halfClippedRectangle.X = halfImageWidth - size/2.0f;
+            using (LinearGradientBrush brush = new LinearGradientBrush(halfRectangle,
+                draw.MainColor, Color.Empty, LinearGradientMode.Horizontal))
+            {
+                draw.DrawGraphics.IntersectClip(halfClippedRectangle);
+                draw.DrawGraphics.FillPath(brush, draw.Path);
+                draw.DrawGraphics.ResetClip();
+            }
+        }
+
+        /// <summary>
+        /// The filled width counts Value as one step past Minimal. Example: Minimal 0, Maximal 100,
+        /// Value 49 and width 300 give 50 * 300 / 100 = 150.
+        /// </summary>
+        private void ProgressDraw([NotNull] DrawVariables draw)
+        {
+            int range = Maximal - Minimal;
+            float width = ((Value - Minimal + 1)*draw.Width)/(float) range;
+            // This reuses the background brush with a new colour, so Draw still disposes it.
+            draw.DrawBrush.Color = draw.MainColor;
+            draw.DrawGraphics.IntersectClip(new RectangleF(0, 0, width, draw.Height));
+            draw.DrawGraphics.FillPath(draw.DrawBrush, draw.Path);
+            draw.DrawGraphics.ResetClip();
+        }
+        #endregion
+
+        #region « Nested type »
+        /// <summary>
+        /// Holds objects that Draw creates and disposes. They are valid only during the drawMethod
+        /// call.
+        /// </summary>
+        private sealed class DrawVariables
+        {
+            #region « Properties »
+
+            public SolidBrush DrawBrush { get; set; }
+
+            public Graphics DrawGraphics { get; set; }
+
+            public int Height { get; set; }
+
+            public Color MainColor { get; set; }
+
+            public GraphicsPath Path { get; set; }
+
+            public int Width { get; set; }
+            #endregion
+        }
+        #endregion
+    }
+}
