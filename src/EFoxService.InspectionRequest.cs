@@ -9,7 +9,7 @@ using Telbetec.FiscalPrinterComm;
 
 namespace Telbetec.FiscalPrinterService
 {
-    internal sealed class InspectionRequestData
+    internal sealed partial class InspectionRequestData
     {
         public InspectionRequestData(InspectionRequestType inspectionType)
         {

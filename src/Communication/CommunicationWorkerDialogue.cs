@@ -12,28 +12,15 @@ using Telbetec.FiscalPrinterService.Configuration;
 
 namespace Telbetec.FiscalPrinterService.Communication
 {
-    internal sealed class CommunicationWorkerDialogue<ValT, CfgT> : CommunicationWorkerDialogue<ValT>
+    internal sealed partial class CommunicationWorkerDialogue<ValT, CfgT> : CommunicationWorkerDialogue<ValT>
     {
         public delegate void ParametrisedCommunucationWork2(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, ValT argument, CfgT settings);
         public delegate ValT ReturnValueCommunucationWork2(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, CfgT settings);
 
-        private readonly ParametrisedCommunucationWork2 parametrisedCommunucationWorker;
         private readonly ReturnValueCommunucationWork2 returnValueCommunucationWorker;
 
 
 
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ParametrisedCommunucationWork2 communucationWorker, ValT arguments, CfgT settings)
-            : base(configuration, null, arguments)
-        {
-            this.Settings = settings;
-            this.parametrisedCommunucationWorker = communucationWorker;
-        }
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ReturnValueCommunucationWork2 communucationWorker, CfgT settings)
-            : base(configuration, null)
-        {
-            this.Settings = settings;
-            this.returnValueCommunucationWorker = communucationWorker;
-        }
 
         public CfgT Settings { get; }
 

@@ -4,7 +4,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
     /// <summary>Contains all constants used by the communication worker.</summary>
     /// <CreationDate>2016-09-06</CreationDate>
-    internal static class CommunicationWorkerGuiConfig
+    internal static partial class CommunicationWorkerGuiConfig
     {
         /// <summary>The is an simulated delay to show progress message for a while, 2.5 s.</summary>
         public const int DebugDelayTime_Connect = 2500;
@@ -17,9 +17,6 @@ namespace Telbetec.FiscalPrinterService.Communication
 
         /// <summary>The maximal progress the progress bar can show.</summary>
         public const int MaxPercent = 100;
-
-        /// <summary>The result if the transaction cancelled by user.</summary>
-        public const DialogResult ResultCancelled = DialogResult.Abort;
 
         /// <summary>The result to indicate a detected problem.</summary>
         public const DialogResult ResultCritical = DialogResult.Yes;

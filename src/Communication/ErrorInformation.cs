@@ -10,9 +10,8 @@ using System.Globalization;
 
 namespace Telbetec.FiscalPrinterService.Communication
 {
-    internal sealed class ErrorInformation
+    internal sealed partial class ErrorInformation
     {
-        private const int ApplicationDisconnectedError = -207;    // Toto je hodnota DISCONNECTED_APPLICATION ale v jiné verzi knihovny už je jiná
 
         private const int CommunicationTimeout = -301; // COMMUNIFACE_TIMEOUT_MSG
         private const int PacketTimeout = -307;   // PACKET_TIMEOUT;
@@ -74,22 +73,6 @@ namespace Telbetec.FiscalPrinterService.Communication
             ApplicationError = true;
         }
 
-        public bool ApplicationError { get; }
-
-        public string ApplicationErrorMessage { get; }
-
-
-        public int ErrorCode { get; }
-
-        public string ErrorExtension { get; }
-
-        public string LibraryErrorText { get; }
-
-        public string PrinterErrorText { get; }
-
-        public string SystemErrorMessage { get; }
-
-        public object UserValue { get; }
 
 
 

@@ -16,7 +16,7 @@ using Atrip.Utilities;
 
 namespace Telbetec.FiscalPrinterService.Communication
 {
-    internal sealed class FiscalPrinterLogData
+    internal sealed partial class FiscalPrinterLogData
     {
         /// <summary>
         /// Output format for every date written to the file. Log timestamps are also parsed with
@@ -37,44 +37,6 @@ namespace Telbetec.FiscalPrinterService.Communication
             properties = new SortedDictionary<string, string>();
             logLines = new List<string>(512);  // Je to jako výchozí. Podle potřeby se to bude měnit
             this.translator = translator;
-        }
-
-        /// <summary>
-        /// Returns true only for a Boolean property whose value is "1" or "0", and for "1"
-        /// booleanValue is true. Any other value, such as "2", returns false with booleanValue
-        /// false, so SetProperty moves on to its later cases.
-        /// </summary>
-        public static bool GetBooleanProperty(EFoxProperty property, string value, out bool booleanValue)
-        {
-            if (!IsBooleanProperty(property))
-            {
-                booleanValue = false;
-                return false;
-            }
-
-            booleanValue = value == "1";
-            return booleanValue || value == "0";
-        }
-
-        public static bool IsBooleanProperty(EFoxProperty property)
-        {
-            switch (property)
-            {
-                case EFoxProperty.DayOpened:
-                case EFoxProperty.TrainingModeActive:
-                case EFoxProperty.VatIncluded:
-                case EFoxProperty.CoverOpen:
-                case EFoxProperty.RecEmpty:
-                case EFoxProperty.RecNearEnd:
-                case EFoxProperty.VatSummaryPrinting:
-                case EFoxProperty.PaymentsRegistration:
-                case EFoxProperty.TransactionIdPrinting:
-                case EFoxProperty.MediumCoverOpened:
-                case EFoxProperty.DrawerOpened:
-                case EFoxProperty.InternetAccess:
-                    return true;
-            }
-            return false;
         }
 
         /// <summary>
@@ -174,46 +136,6 @@ namespace Telbetec.FiscalPrinterService.Communication
         }
 
         /// <summary>
-        /// Each property can be set only once, because the underlying Add throws ArgumentException
-        /// for a repeated property.
-        /// </summary>
-        public void SetProperty(EFoxProperty property, string value)
-        {
-            if (property == EFoxProperty.UniqueNum)
-            {
-                UniqueNumber = value;
-            }
-            
-            // The cases are tried in order: Boolean, null, translation pattern, special format,
-            // bare integer, quoted string. For example, CoverOpen "1" becomes true, SignalLevel
-            // "25" becomes 25, and SerialNumber "00123" becomes "00123" in quotes.
-            if (GetBooleanProperty(property, value, out bool boolean)) // Property holds a Boolean value
-                properties.Add(property.ToString(), boolean ? "true" : "false");
-            else if (value is null)
-                properties.Add(property.ToString(), "null");
-            else if (translator.TryGetTextTranslationPattern("PropertyConvert", property.ToString(), value, out string p))
-            {
-                // The pattern receives the raw value as argument 0, and the formatted text is
-                // stored quoted.
-                string val = string.Format(CultureInfo.CurrentCulture, p, value);  // User defined pattern have to be relative to CurrentCulture settings
-                properties.Add(property.ToString(), GetPrefixedString(val));
-            }
-            else if (TryConvertValueFormat(property, value, out var s))
-            {
-                // An empty converted value, as for a blank firmware update time, is stored as JSON
-                // null.
-                if (string.IsNullOrEmpty(s))
-                    properties.Add(property.ToString(), "null");
-                else 
-                    properties.Add(property.ToString(), GetPrefixedString(s));
-            }
-            else if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int _) && !IsString(property))
-                properties.Add(property.ToString(), value);
-            else
-                properties.Add(property.ToString(), GetPrefixedString(value));
-        }
-
-        /// <summary>
         /// Strips one pair of surrounding double quotes from a timestamp field. Strings shorter
         /// than two characters, or not wrapped in quotes at both ends, are returned unchanged.
         /// </summary>
@@ -308,19 +230,6 @@ namespace Telbetec.FiscalPrinterService.Communication
 
             convertedDateTime = buildDateTime.ToString(DateTimeFormatString, CultureInfo.InvariantCulture);
             return true;
-        }
-
-        private static void WriteJsonObjectValue(StreamWriter sw, string name, string value, bool allowNumber)
-        {
-            sw.Write(GetPrefixedString(name));
-            sw.Write(": ");
-
-            // With allowNumber set, a value that parses as an integer with an optional sign, such
-            // as "-5", is written bare. Values such as "12a" or "" are quoted.
-            if (allowNumber && int.TryParse(value, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out int _))
-                sw.Write(value);
-            else
-                sw.Write(GetPrefixedString(value));
         }
 
         /// <summary>

@@ -9,15 +9,9 @@ using Telbetec.FiscalPrinterComm;
 
 namespace Telbetec.FiscalPrinterService.Communication
 {
-    internal sealed class FiscalPrinterSettings
+    internal sealed partial class FiscalPrinterSettings
     {
         private readonly Dictionary<EFoxProperty, string> properties = new Dictionary<EFoxProperty, string>();
-
-        public string[] Header { get; set; }
-
-        public bool Initialised { get; set; }
-
-        public string[] Trailer { get; set; }
 
         /// <summary>
         /// A missing property yields an empty string instead of an exception.
@@ -40,14 +34,6 @@ namespace Telbetec.FiscalPrinterService.Communication
                 textBox.Text = newValue;
             else
                 textBox.Clear();
-        }
-
-        /// <summary>
-        /// Dictionary.Add throws ArgumentException if the property was already set.
-        /// </summary>
-        public void SetValue(EFoxProperty property, string value)
-        {
-            properties.Add(property, value);
         }
 
         /// <summary>

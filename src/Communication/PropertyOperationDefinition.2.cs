@@ -7,7 +7,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
     /// <summary>The definition of fiscal printer library property read or write operation.</summary>
     /// <CreationDate>2016-09-22</CreationDate>
-    internal sealed class PropertyOperationDefinition
+    internal sealed partial class PropertyOperationDefinition
     {
         #region Constructors
 

@@ -3,16 +3,8 @@ using System.Globalization;
 
 namespace Telbetec.FiscalPrinterService.Configuration
 {
-    internal sealed class SerialPortInformation : IComparable
+    internal sealed partial class SerialPortInformation : IComparable
     {
-        public SerialPortInformation(string portName, string description)
-        {
-            PortName = portName;
-            Description = description;
-        }
-        public string Description { get; }
-
-        public string PortName { get; }
 
         /// <summary>
         /// Orders by port name as text, ignoring case and description. Example: "COM10" sorts
@@ -24,13 +16,5 @@ namespace Telbetec.FiscalPrinterService.Configuration
             return String.Compare(PortName, other.PortName, true, CultureInfo.CurrentCulture);
         }
 
-        public override string ToString()
-        {
-            if (String.IsNullOrEmpty(Description))
-            {
-                return PortName;
-            }
-            return PortName + ": " + Description;
-        }
     }
 }

@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace Telbetec.FiscalPrinterService.Configuration
 {
-	internal sealed class SerialPortInformation : IComparable
+	internal sealed partial class SerialPortInformation : IComparable
 	{
 		public SerialPortInformation(string portName, string description)
 		{
@@ -18,12 +18,6 @@ namespace Telbetec.FiscalPrinterService.Configuration
 		public string Description { get; }
 
 		public string PortName { get; }
-
-		public int CompareTo(object obj)
-		{
-			var other = (SerialPortInformation)obj;
-			return string.Compare(this.PortName, other.PortName, true, CultureInfo.CurrentCulture);
-		}
 
 		public override string ToString()
 		{

@@ -5,7 +5,7 @@ using System.Management;
 
 namespace Telbetec.FiscalPrinterService.Configuration
 {
-    internal static class SerialPortList
+    internal static partial class SerialPortList
     {
         #region « Public methods »
 
@@ -41,29 +41,6 @@ namespace Telbetec.FiscalPrinterService.Configuration
         }
         #endregion
         #region « Private methods »
-
-        private static List<SerialPortInformation> GetPortNamesList()
-        {
-            string[] portNames = SerialPort.GetPortNames();
-            var list = new List<SerialPortInformation>(portNames.Length);
-            foreach (string portName in portNames)
-            {
-                list.Add(new SerialPortInformation(portName, null));
-            }
-            return list;
-        }
-
-        private static void RemovePort(List<SerialPortInformation> list, string portName)
-        {
-            for (var i = 0; i < list.Count;i++)
-            {
-                if (String.Equals(list[i].PortName, portName, StringComparison.OrdinalIgnoreCase))
-                {
-                    list.RemoveAt(i);
-                    return;
-                }
-            }
-        }
 
         #endregion
     }

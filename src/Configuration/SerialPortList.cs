@@ -10,33 +10,8 @@ namespace Telbetec.FiscalPrinterService.Configuration
 	using System.IO.Ports;
 	using System.Management;
 
-	internal static class SerialPortList
+	internal static partial class SerialPortList
 	{
-		public static List<SerialPortInformation> GetPortsList()
-		{
-			var result = GetPortNamesList();
-
-			using var q = new ManagementObjectSearcher("SELECT * FROM Win32_SerialPort");
-			var queryCollection = q.Get();
-			if (queryCollection == null)
-			{
-				result.Sort();
-				return result;
-			}
-
-			// Ports reported only by WMI are added as new entries, since RemovePort then finds
-			// nothing to remove.
-			foreach (var o in q.Get())
-			{
-				var description = o["Description"].ToString();
-				var portName = o["DeviceID"].ToString();
-				RemovePort(result, portName);
-				result.Add(new SerialPortInformation(portName, description));
-			}
-
-			result.Sort();
-			return result;
-		}
 
 		private static List<SerialPortInformation> GetPortNamesList()
 		{

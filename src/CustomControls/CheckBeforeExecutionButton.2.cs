@@ -7,7 +7,7 @@ namespace Telbetec.FiscalPrinterService.CustomControls
     /// A button that checks the click in event <see cref="CheckBeforeExecution"/>
     /// </summary>
     [DefaultEvent("CheckBeforeExecution")]
-    internal sealed class CheckBeforeExecutionButton : System.Windows.Forms.Button
+    internal sealed partial class CheckBeforeExecutionButton : System.Windows.Forms.Button
     {
         #region « Events »
 

@@ -10,20 +10,8 @@ namespace Telbetec.FiscalPrinterService.CustomControls
 	using System.Windows.Forms;
 
 	[DefaultEvent(nameof(CheckBeforeExecution))]
-	internal sealed class CheckBeforeExecutionButton : Button
+	internal sealed partial class CheckBeforeExecutionButton : Button
 	{
-		public event EventHandler<CancelEventArgs> CheckBeforeExecution;
 
-		protected override void OnClick(EventArgs e)
-		{
-			var ce = new CancelEventArgs(true);
-			this.OnCheckBeforeExecution(ce);
-			if (ce.Cancel)
-				return;
-
-			base.OnClick(e);
-		}
-
-		private void OnCheckBeforeExecution(CancelEventArgs e) => this.CheckBeforeExecution?.Invoke(this, e);
 	}
 }
