@@ -7,27 +7,8 @@ namespace Telbetec.FiscalPrinterService
     using Telbetec.FiscalPrinterComm;
 
     [SuppressMessage("Major Code Smell", "S3898:Value types should implement \"IEquatable<T>\"", Justification = "YAGNI")]
-    internal struct FirmwareAndUpdateInformation
+    internal partial struct FirmwareAndUpdateInformation
     {
-        private string firmwareUpdateRequiredByMessage;
-
-        public bool? Available => this.UpdateInfo?.Available;
-
-        public string CurrentIcmVersion { get; set; }
-
-        public string CurrentPrinterVersion { get; set; }
-
-        public bool? Fired => this.UpdateInfo?.Fired;
-
-        public DateTime? FirmwareUpdateRequiredBy { get; set; }
-
-        public string FirmwareUpdateRequiredByMessage => this.firmwareUpdateRequiredByMessage;
-
-        public string NewIcmVersion => this.UpdateInfo?.IcmVersion;
-
-        public string NewPrinterVersion => this.UpdateInfo?.PrinterVersion;
-
-        public FirmwareUpdateInfo UpdateInfo { get; set; }
 
         [SuppressMessage("Style", "RCS1208:Reduce 'if' nesting.", Justification = "Readability")]
         internal void SetFirmwareUpdateRequiredByValue(string dateTime, int result, ITranslationTextLoader translator)

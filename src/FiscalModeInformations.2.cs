@@ -11,16 +11,8 @@ namespace Telbetec.FiscalPrinterService
     /// Shows the printer's identifiers and receipt lines read-only; OK is only possible after the
     /// operator ticks the check box.
     /// </summary>
-    internal sealed class FiscalModeInformations : Form
+    internal sealed partial class FiscalModeInformations : Form
     {
-        readonly ITranslationTextLoader translator;
-        readonly FiscalPrinterSettings data;
-
-        System.ComponentModel.IContainer components;
-        RichTextBox richTextBox1;
-        Button confirmButton;
-        Button cancelButton;
-        CheckBox correctValuesCheckBox;
 
         public FiscalModeInformations(FiscalPrinterSettings data, ITranslationTextLoader translator)
         {
@@ -28,20 +20,6 @@ namespace Telbetec.FiscalPrinterService
 
             this.data = data;
             this.translator = translator;
-        }
-
-        void AddIdentificationData(VerySimpleRtfBuilder rtf, string name, EFoxProperty value)
-        {
-            rtf.Append(RtfTextStyles.Italic, GetText(name)).Append(' ');
-
-            string text = data.GetValue(value);
-            if (string.IsNullOrEmpty(text))
-            {
-                // A null or empty value is shown as the translated "not set" text rather than a
-                // blank.
-                text = GetText("IdentifierNotSet");
-            }
-            rtf.AppendLine(text);
         }
 
         string GetText(string code)
@@ -54,12 +32,6 @@ namespace Telbetec.FiscalPrinterService
             // Every text code must exist in the translation set; a missing one makes the Load
             // handler throw.
             throw new InvalidOperationException("Missing text: " + code);
-        }
-
-        void CorrectValuesCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-            // The confirm button starts disabled, so it returns OK only while the box is ticked.
-            confirmButton.Enabled = correctValuesCheckBox.Checked;
         }
 
         void FiscalModeInformations_Load(object sender, EventArgs e)
@@ -109,87 +81,6 @@ namespace Telbetec.FiscalPrinterService
             builder.CloseStyle();
 
             richTextBox1.Rtf = rtf.ToString();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        void InitializeComponent()
-        {
-            this.richTextBox1 = new RichTextBox();
-            this.confirmButton = new Button();
-            this.cancelButton = new Button();
-            this.correctValuesCheckBox = new CheckBox();
-            this.SuspendLayout();
-            //
-            // richTextBox1
-            //
-            this.richTextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.richTextBox1.Location = new System.Drawing.Point(12, 12);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.ReadOnly = true;
-            this.richTextBox1.Size = new System.Drawing.Size(381, 375);
-            this.richTextBox1.TabIndex = 0;
-            this.richTextBox1.Text = "";
-            //
-            // confirmButton
-            //
-            this.confirmButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.confirmButton.DialogResult = DialogResult.OK;
-            this.confirmButton.Enabled = false;
-            this.confirmButton.Location = new System.Drawing.Point(318, 393);
-            this.confirmButton.Name = "confirmButton";
-            this.confirmButton.Size = new System.Drawing.Size(75, 23);
-            this.confirmButton.TabIndex = 3;
-            this.confirmButton.Text = "Confirm";
-            this.confirmButton.UseVisualStyleBackColor = true;
-            //
-            // cancelButton
-            //
-            this.cancelButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cancelButton.DialogResult = DialogResult.Cancel;
-            this.cancelButton.Location = new System.Drawing.Point(12, 393);
-            this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(75, 23);
-            this.cancelButton.TabIndex = 1;
-            this.cancelButton.Text = "Cancel";
-            this.cancelButton.UseVisualStyleBackColor = true;
-            //
-            // correctValuesCheckBox
-            //
-            this.correctValuesCheckBox.AutoSize = true;
-            this.correctValuesCheckBox.Location = new System.Drawing.Point(169, 397);
-            this.correctValuesCheckBox.Name = "correctValuesCheckBox";
-            this.correctValuesCheckBox.Size = new System.Drawing.Size(112, 17);
-            this.correctValuesCheckBox.TabIndex = 2;
-            this.correctValuesCheckBox.Text = "Values are correct";
-            this.correctValuesCheckBox.UseVisualStyleBackColor = true;
-            this.correctValuesCheckBox.CheckedChanged += new EventHandler(this.CorrectValuesCheckBox_CheckedChanged);
-            //
-            // FiscalModeInformations
-            //
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(405, 427);
-            this.Controls.Add(this.correctValuesCheckBox);
-            this.Controls.Add(this.cancelButton);
-            this.Controls.Add(this.confirmButton);
-            this.Controls.Add(this.richTextBox1);
-            this.Icon = Resources.applicationIcon;
-            this.MaximumSize = new System.Drawing.Size(421, 466);
-            this.Name = "FiscalModeInformations";
-            this.ShowInTaskbar = false;
-            this.Text = "Fiscal Printer Settings";
-            this.Load += new EventHandler(this.FiscalModeInformations_Load);
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

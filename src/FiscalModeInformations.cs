@@ -15,7 +15,7 @@ using Telbetec.FiscalPrinterComm;
 
 namespace Telbetec.FiscalPrinterService
 {
-    sealed internal class FiscalModeInformations : Form
+    sealed internal partial class FiscalModeInformations : Form
     {
         readonly ITranslationTextLoader translator;
         readonly FiscalPrinterService.Communication.FiscalPrinterSettings data;
@@ -68,48 +68,6 @@ namespace Telbetec.FiscalPrinterService
         void CorrectValuesCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             confirmButton.Enabled = correctValuesCheckBox.Checked;
-        }
-
-        void FiscalModeInformations_Load(object sender, EventArgs e)
-        {
-            TranslateWindowsForm.TranslateDialogue(this, translator, "FiscalModeInformations", "WindowCaption");
-
-            VerySimpleRtfBuilder builder = new VerySimpleRtfBuilder(1024);
-            builder.SetStyle(RtfTextStyles.Bold).AppendLine(GetSettingsText("IdentificationData")).AppendLine().CloseStyle();
-
-            AddIdentificationData(builder, "IdentificationDataIco", EFoxProperty.Ico);
-            AddIdentificationData(builder, "IdentificationDataIcdph", EFoxProperty.Icdph);
-            AddIdentificationData(builder, "IdentificationDataDic", EFoxProperty.Dic);
-            AddIdentificationData(builder, "IdentificationDataUniqueNumber", EFoxProperty.UniqueNum);
-
-            builder.AppendLine().AppendLine();
-            builder.SetStyle(RtfTextStyles.Bold).AppendLine(GetSettingsText("HeaderLines")).AppendLine().CloseStyle();
-            // The style handle returned by SetFont is kept so the monospaced font can be closed
-            // after the loop. The trailer section repeats this pattern.
-            var style = builder.SetFont("Courier New", 24);
-            foreach (string line in data.Header)
-            {
-                // Empty header slots are skipped, so they leave no blank lines in the preview.
-                if (!string.IsNullOrEmpty(line))
-                {
-                    builder.AppendLine(line);
-                }
-            }
-            style.CloseStyle();
-
-            builder.AppendLine().AppendLine();
-            builder.SetStyle(RtfTextStyles.Bold).AppendLine(GetSettingsText("TrailerLines")).AppendLine().CloseStyle();
-            style = builder.SetFont("Courier New", 24);
-            foreach (string line in data.Trailer)
-            {
-                if (!string.IsNullOrEmpty(line))
-                {
-                    builder.AppendLine(line);
-                }
-            }
-            style.CloseStyle();
-
-            richTextBox1.Rtf = builder.ToString();
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Telbetec.FiscalPrinterService
     using Atrip.Utilities;
     using Telbetec.FiscalPrinterComm;
 
-    internal static class LicensesSupport
+    internal static partial class LicensesSupport
     {
         /// <summary>
         /// A null array produces an empty table, not an exception. Invalid licences are skipped by

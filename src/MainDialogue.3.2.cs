@@ -9,7 +9,7 @@ namespace Telbetec.FiscalPrinterService
 	using Telbetec.FiscalPrinterService.Communication;
 	using Telbetec.FiscalPrinterService.CustomControls;
 
-	internal sealed partial class MainDialogue : Form, ITranslationSource
+	internal sealed partial partial class MainDialogue : Form, ITranslationSource
 	{
 		private void SetPrinterStateValues(PropertyOperationDefinition property, TextBox textBox)
 		{
@@ -98,43 +98,6 @@ namespace Telbetec.FiscalPrinterService
 			scheduledServiceSetDateButton.Enabled = scheduledServiceDateDateTimePicker.Checked;
 		}
 
-		private void SimpleCommandButton_Click(object sender, EventArgs e)
-		{
-			string processingStateMessage;
-			SimpleCommand command;
-
-			if (sender == beeperTestButton)
-			{
-				command = SimpleCommand.SoundImmediate;
-				processingStateMessage = translator.GetText("BeepMessage");
-			}
-			else if (sender == paperCutterTestButton)
-			{
-				command = SimpleCommand.CutPaper;
-				processingStateMessage = translator.GetText("CuttingPaper");
-			}
-			else if (sender == printDailyFinancialReportButton)
-			{
-				command = SimpleCommand.PrintXReport;
-				processingStateMessage = translator.GetText("PrintingReport");
-			}
-			else if (sender == sendResetPrinterCommandButton)
-			{
-				command = SimpleCommand.ResetPrinter;
-				processingStateMessage = translator.GetText("ResetPrinter");
-			}
-			else if (sender == storeAllBitmapsButton)
-			{
-				command = SimpleCommand.StoreAllBitmaps;
-				processingStateMessage = translator.GetText("StoreAllBitmaps");
-			}
-			else
-				return;
-
-			CommunicationResult result = worker.SendSimpleCommand(command, processingStateMessage);
-			DisplayResult(result, null);
-		}
-
 		private void SimpleCommandWithQuestionButton_Click(object sender, EventArgs e)
 		{
 			string questionKey;
@@ -216,81 +179,6 @@ namespace Telbetec.FiscalPrinterService
 			}
 
 			button.Enabled = enabled;
-		}
-
-		private void UploadImageButton_Click(object sender, EventArgs e)
-		{
-			CommunicationResult communicationResult;
-			string successKey;
-
-			if (sender == uploadImageButton)
-			{
-				successKey = "BitmapProgrammed";
-				communicationResult = worker.UploadImage(imagePictureBox.Image, (int)imageIndexNumericUpDown.Value);
-			}
-			else if (sender == clearImageButton)
-			{
-				successKey = "BitmapErased";
-				string message = translator.GetText("ClearBitmapImage");
-				if (messageBox.AskExclamationYesNo(message, DialogResult.No) != DialogResult.Yes)
-					return;
-
-				// A null image with the selected index is the clear request.
-				communicationResult = worker.UploadImage(null, (int)imageIndexNumericUpDown.Value);
-			}
-			else
-				return;
-
-			DisplayResult(communicationResult, successKey);
-		}
-
-		private void WriteFiscalSettingsButton_Click(object sender, EventArgs e)
-		{
-			// Only this property is flagged PossibleAbsence. The other two always carry "1" or
-			// "0".
-			PropertyOperationDefinition paymentsRegistrationProperty =
-				new PropertyOperationDefinition(EFoxProperty.PaymentsRegistration)
-						{
-							PossibleAbsence = true
-						};
-
-			// A disabled or indeterminate checkbox leaves Value unassigned, so no payment
-			// registration value is chosen here.
-			bool setPaymentRegistration = paymentRegistrationCheckBox.Enabled && paymentRegistrationCheckBox.CheckState != CheckState.Indeterminate;
-
-			if (setPaymentRegistration)
-				paymentsRegistrationProperty.Value = paymentRegistrationCheckBox.Checked ? "1" : "0";
-
-			PropertyOperationDefinition[] properties =
-				{
-					paymentsRegistrationProperty,
-					new PropertyOperationDefinition(EFoxProperty.VatSummaryPrinting, vatSummaryPrintingCheckBox.Checked ? "1" : "0"),
-					new PropertyOperationDefinition(EFoxProperty.AutomaticDrawerOpening, automaticDrawerOpeningCheckBox.Checked ? "1" : "0")
-				};
-
-			CommunicationResult communicationResult = worker.ProcessProperties(properties);
-
-			// The checkbox is refreshed from the property only when no value was sent. It is then
-			// enabled and shows the value the property holds after the call. In every other case,
-			// including a successful write, it is put into the obsolete state.
-			if (paymentsRegistrationProperty.Exists && !setPaymentRegistration)
-			{
-				paymentRegistrationCheckBox.Enabled = true;
-				SetCheckBoxValue(paymentRegistrationCheckBox, paymentsRegistrationProperty.Value);
-			}
-			else
-				SetCheckBoxObsoleteState(paymentRegistrationCheckBox);
-
-			DisplayResult(communicationResult, "ConfigurationWasSet");
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			// components is null when the designer created no components.
-			if (disposing && components != null)
-				components.Dispose();
-
-			base.Dispose(disposing);
 		}
 	}
 }

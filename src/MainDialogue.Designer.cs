@@ -10,16 +10,8 @@ namespace Telbetec.FiscalPrinterService
 	/// <summary>
 	/// MainDialogue.
 	/// </summary>
-	internal sealed partial class MainDialogue: Form, Communication.ITranslationSource
+	internal sealed partial partial class MainDialogue: Form, Communication.ITranslationSource
 	{
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (this.components != null))
-			{
-				this.components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 
 		#region Event handlers
 
@@ -62,11 +54,6 @@ namespace Telbetec.FiscalPrinterService
 			{
 				this.DisplayResult(result);
 			}
-		}
-
-		private void SendEndFiscalReceiptCommandButton_Click(object sender, EventArgs e)
-		{
-			this.DisplayResult(this.worker.EndFiscalReceipt(), "EndFiscalReceiptMessage");
 		}
 
 		private void SetDateTimeButton_Click(object sender, EventArgs e)
@@ -123,65 +110,6 @@ namespace Telbetec.FiscalPrinterService
 			textBox.Text = property.Value;
 		}
 
-		private void SetTextLogoLinesButton_Click(object sender, EventArgs e)
-		{
-			String successMessage;
-			TextBox[] textBoxes;
-			Telbetec.FiscalPrinterComm.TextLogoType logoType;
-			if (sender == this.setHeaderLinesButton)
-			{
-				textBoxes = this.headerLogoLines;
-				logoType = Telbetec.FiscalPrinterComm.TextLogoType.Header;
-				successMessage = "HeaderWasSet";
-			}
-			else if (sender == this.setTrailerLinesButton)
-			{
-				textBoxes = this.trailerLogoLines;
-				logoType = Telbetec.FiscalPrinterComm.TextLogoType.Trailer;
-				successMessage = "TrailerWasSet";
-			}
-			else
-			{
-				// Unexpected sender
-				return;
-			}
-
-			String[] newTextLogoLines = new string[textBoxes.Length];
-			for (int i = 0; i < newTextLogoLines.Length; ++i)
-			{
-				newTextLogoLines[i] = textBoxes[i].Text;
-			}
-
-			Communication.CommunicationResult result = this.worker.SetLogoLine(logoType, newTextLogoLines);
-			this.DisplayResult(result, successMessage);
-		}
-
-		private void ShowServicingProtectedStorageUsedCapacityControls()
-		{
-			int row = this.basicInformationsTableLayoutPanel.GetRow(
-				this.protectedStorageUsedCapacityServicingLabel);
-
-			if (!Support.IsZero(this.servicingInformationsTableLayoutPanel.RowStyles[row].Height))
-			{
-				return;
-			}
-
-			// Zobrazení jednotlivých položek
-			this.protectedStorageUsedCapacityServicingLabel.Visible = true;
-			this.protectedStorageUsedCapacityServicingTextBox.Visible = true;
-			this.protectedStorageUsedCapacityServicingPictureBox.Visible = true;
-
-			this.servicingInformationsTableLayoutPanel.RowStyles[row].Height =
-				this.servicingInformationsTableLayoutPanel.RowStyles[0].Height;
-		}
-
-		private void ScheduledServiceDateDateTimePicker_ValueChanged(object sender, EventArgs e)
-		{
-			// Aktivace/deaktivace ovládacích prvků pro nastavení plánovaného času 
-			this.scheduledServiceTimeDateTimePicker.Enabled = this.scheduledServiceDateDateTimePicker.Checked;
-			this.scheduledServiceSetDateButton.Enabled = this.scheduledServiceDateDateTimePicker.Checked;
-		}
-
 		private void SimpleCommandButton_Click(object sender, EventArgs e)
 		{
 			string startingMessageTextName;
@@ -219,86 +147,6 @@ namespace Telbetec.FiscalPrinterService
 
 			Communication.CommunicationResult result = this.worker.SendSimpleCommand(command, startingMessageTextName);
 			this.DisplayResult(result);
-		}
-
-		private void SimpleCommandWithQuestionButton_Click(object sender, EventArgs e)
-		{
-			string startingMessageTextName, questionMessageTextName, successMessageTextName;
-			Telbetec.FiscalPrinterComm.SimpleCommand command;
-			if (sender == this.updateFirmwareButton)
-			{
-				command = Telbetec.FiscalPrinterComm.SimpleCommand.UpdateFirmware;
-
-				questionMessageTextName = this.translator.GetText("StartUpdateQuestion");
-				startingMessageTextName = this.translator.GetText("UpdatingFirmware");
-				successMessageTextName = "UpdateStarted";
-			}
-			else if (sender == this.executeDailyReportButton)
-			{
-				command = Telbetec.FiscalPrinterComm.SimpleCommand.PrintZReport;
-				questionMessageTextName = this.translator.GetText("ExecuteFinancialReport");
-				startingMessageTextName = this.translator.GetText("PrintingReport");
-				successMessageTextName = null;
-			}
-			else
-			{
-				// Unexpected sender
-				return;
-			}
-
-			if (this.messageBox.AskExclamationYesNo(questionMessageTextName, DialogResult.No) != DialogResult.Yes)
-			{
-				return;
-			}
-
-			Communication.CommunicationResult result = this.worker.SendSimpleCommand(command, startingMessageTextName);
-			this.DisplayResult(result, successMessageTextName);
-		}
-
-		private void TextLogoParameterChanged(object sender, EventArgs e)
-		{
-			TextBox[] textBoxes;
-			CheckBeforeExecutionButton setButton;
-			if (this.textLogoTabControl.SelectedTab == this.headerTextLogoTabPage)
-			{
-				textBoxes = this.headerLogoLines;
-				setButton = this.setHeaderLinesButton;
-				this.setTrailerLinesButton.Enabled = false;
-				if (this.headerLogoLinesUpdated)
-				{
-					this.setHeaderLinesButton.Enabled = true;
-					return;
-				}
-			}
-			else if (this.textLogoTabControl.SelectedTab == this.trailerTextLogoTabPage)
-			{
-				textBoxes = this.trailerLogoLines;
-				setButton = this.setTrailerLinesButton;
-				this.setHeaderLinesButton.Enabled = false;
-				if (this.trailerLogoLinesUpdated)
-				{
-					this.setTrailerLinesButton.Enabled = true;
-					return;
-				}
-			}
-			else
-			{
-				// Unexpected value of SelectedTab
-				this.setHeaderLinesButton.Enabled = false;
-				this.setTrailerLinesButton.Enabled = false;
-				return;
-			}
-
-			bool enabled = false;
-			foreach (TextBox textBox in textBoxes)
-			{
-				if (!string.IsNullOrWhiteSpace(textBox.Text))
-				{
-					enabled = true;
-				}
-			}
-
-			setButton.Enabled = enabled;
 		}
 
 		private void UploadImageButton_Click(object sender, EventArgs e)

@@ -18,9 +18,8 @@ using Telbetec.FiscalPrinterService.CustomControls;
 using Telbetec.FiscalPrinterService.Configuration;
 using Telbetec.FiscalPrinterService.Communication;
 namespace Telbetec.FiscalPrinterService {
-	internal sealed partial class MainDialogue : Form, ITranslationSource {
+	internal sealed partial partial class MainDialogue : Form, ITranslationSource {
 		internal const string ApplicationCaption = "ApplicationCaptionLite";
-		private const int MaximalCorrectSignalState = 100;
 		private const int MinimalCorrectSignalState = 0;
 		
 		private readonly ApplicationConfiguration configuration;
@@ -300,31 +299,11 @@ namespace Telbetec.FiscalPrinterService {
 		private Label cloudCountOfUnsentMessagesLabel;
 		private GroupBox eKasaMessagesGroupBox;
 		private TableLayoutPanel eKasaMessagesTableLayoutPanel;
-		private IContainer components = null;
 
 		#region Constructors
-		public MainDialogue(ApplicationConfiguration configuration) {
-			// InitializeComponent must run before the arrays below are built, because it creates
-			// the text boxes. Built earlier, the arrays would hold only null references.
-			InitializeComponent();
-			this.configuration = configuration;
-			// The scheduled service time picker shows only the short time pattern that Support
-			// supplies.
-			this.scheduledServiceTimeDateTimePicker.CustomFormat = Support.ShortTimePattern;
-			this.headerLogoLines = new TextBox[] {this.headerLine1TextBox, this.headerLine2TextBox, this.headerLine3TextBox, this.headerLine4TextBox, this.headerLine5TextBox, this.headerLine6TextBox, this.headerLine7TextBox, this.headerLine8TextBox, this.headerLine9TextBox};
-			this.trailerLogoLines = new TextBox[] {this.trailerLine1TextBox, this.trailerLine2TextBox, this.trailerLine3TextBox, this.trailerLine4TextBox, this.trailerLine5TextBox, this.trailerLine6TextBox, this.trailerLine7TextBox, this.trailerLine8TextBox, this.trailerLine9TextBox};
-		}
 		#endregion
 
 		#region Private Methods
-		/// <summary>
-		/// Marks a setting the connected printer does not offer. The indeterminate state shows "no
-		/// value", and disabling the box keeps the user from setting one.
-		/// </summary>
-		private static void SetCheckBoxObsoleteState(CheckBox checkBox) {
-			checkBox.CheckState = CheckState.Indeterminate;
-			checkBox.Enabled = false;
-		}
 
 		/// <summary>
 		/// A null or empty value leaves the current state unchanged, so a field the printer did not
@@ -581,34 +560,9 @@ namespace Telbetec.FiscalPrinterService {
 
 			this.DisplayResult(result, message);
 		}
-
-		/// <summary>
-		/// Returns the 1-based numbers of the checked logo boxes, in order. Example: with boxes 2
-		/// and 5 checked the list is [2, 5]. With none checked it is empty. The capacity of 8
-		/// matches the eight checkboxes, so the list never grows past its initial allocation.
-		/// </summary>
-		private List<int> GetGraphicsLogoPrintList() {
-			CheckBox[] checkBoxes = new CheckBox[] { this.printLogo1CheckBox, this.printLogo2CheckBox, this.printLogo3CheckBox, this.printLogo4CheckBox, this.printLogo5CheckBox, this.printLogo6CheckBox, this.printLogo7CheckBox, this.printLogo8CheckBox };
-			List<int> result = new List<int>(checkBoxes.Length);
-
-			for (int i = 0; i < checkBoxes.Length; i++) {
-				if (checkBoxes[i].Checked) {
-					result.Add(i + 1);
-				}
-			}
-
-			return result;
-		}
 		#endregion
 
 		#region ITranslationSource Members
-		/// <summary>
-		/// Explicit implementation, so the translator can be reached only through an
-		/// ITranslationSource reference and not as a public member of the form.
-		/// </summary>
-		TranslateWindowsForm ITranslationSource.GetTranslator() {
-			return this.translator;
-		}
 		#endregion
 	}
 }

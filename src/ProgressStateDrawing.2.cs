@@ -8,31 +8,14 @@ namespace Telbetec.FiscalPrinterService
     /// <summary>
     /// Used to draw a progress state or other type of gauges
     /// </summary>
-    internal sealed class ProgressStateDrawing
+    internal sealed partial class ProgressStateDrawing
     {
         #region Private Constants
-        /// <summary>
-        /// The bitmap is drawn at BarZoomRange times the picture box size and shown zoomed.
-        /// BarZoomRange is also the outline pen width and the amount the path is shrunk.
-        /// </summary>
-        const float BarCornerRounding = 0.3f;
-        const int BarStartPaddingX = 0;
-        const int BarStartPaddingY = 0;
-        const int BarZoomRange = 3;
-        const int DefaultMaximum = 100;
         #endregion
         #region Private Fields
-        private readonly PictureBox pictureBox;
         #endregion
 
         #region « Properties »
-        public bool DrawScaleGauge { get; set; }
-
-        public int Maximal { get; set; }
-
-        public int Minimal { get; set; }
-
-        public int Value { get; set; }
 
         #endregion
         #region CTOR
@@ -65,23 +48,6 @@ namespace Telbetec.FiscalPrinterService
         {
             Draw(color, IndeterminateDraw);
         }
-
-        /// <summary>
-        /// Draws the state.
-        /// </summary>
-        public void DrawState(Color color)
-        {
-            // A value outside Minimal..Maximal draws the moving pattern in OrangeRed and ignores
-            // the given colour.
-            if (Value<Minimal || Value > Maximal)
-            {
-                Draw(Color.OrangeRed, IndeterminateDraw);
-            }
-            else
-            {
-                Draw(color, ProgressDraw);
-            }
-        }
         #endregion
 
         #region « Private methods »
@@ -105,48 +71,6 @@ namespace Telbetec.FiscalPrinterService
                 PointF finish = new PointF(posX, bottom);
                 g.DrawLine(cornerPen, start, finish);
             }
-        }
-
-        [NotNull]
-        private static GraphicsPath GetRoundedCornerPath(int x, int y, int width, int height, float rounding)
-        {
-            GraphicsPath path = new GraphicsPath();
-            // The rounding is a fraction of the shorter side, and the arc box is twice that size.
-            // Example: 297 x 57 with 0.3 gives baseRadius 17.1 and a 34.2 arc box.
-            float baseRadius = Math.Min(width, height)*rounding; // some fixed value in percentage 
-            float radius = baseRadius + baseRadius;
-            PointF start = new PointF(x + baseRadius, y);
-            PointF end = new PointF(x + width - baseRadius, y);
-            path.AddLine(start, end); // Top
-
-            // make rectangle with size of radius
-            RectangleF corner = new RectangleF(x + width - radius, y, radius, radius);
-            path.AddArc(corner, 270, 90); // Sets all points between figures
-
-            start = new PointF(x + width, y + baseRadius);
-            end = new PointF(x + width, y + height - baseRadius);
-            path.AddLine(start, end); // Right Line
-
-            corner.Y = y + height - radius; // move rectangle to bottom
-            path.AddArc(corner, 0, 90);
-
-            start = new PointF(x + width - baseRadius, y + height);
-            end = new PointF(x + baseRadius, y + height);
-            path.AddLine(start, end); // Bottom
-
-            corner.X = x; // move rectangle to left
-            path.AddArc(corner, 90, 90);
-
-            start = new PointF(x, y + height - baseRadius);
-            end = new PointF(x, y + baseRadius);
-            path.AddLine(start, end); // Left-Upper Line
-
-            corner.Y = y; // move rectangle to top
-            path.AddArc(corner, 180, 90);
-
-            path.CloseFigure();
-
-            return path;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "RCS1050:Add argument list to object creation expression.", Justification = "rule conflict")]
@@ -240,27 +164,6 @@ namespace Telbetec.FiscalPrinterService
         #endregion
 
         #region « Nested type »
-        /// <summary>
-        /// Holds objects that Draw creates and disposes. They are valid only during the drawMethod
-        /// call.
-        /// </summary>
-        private sealed class DrawVariables
-        {
-            #region « Properties »
-
-            public SolidBrush DrawBrush { get; set; }
-
-            public Graphics DrawGraphics { get; set; }
-
-            public int Height { get; set; }
-
-            public Color MainColor { get; set; }
-
-            public GraphicsPath Path { get; set; }
-
-            public int Width { get; set; }
-            #endregion
-        }
         #endregion
     }
 }

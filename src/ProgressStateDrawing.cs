@@ -13,7 +13,7 @@ namespace Telbetec.FiscalPrinterService
 	using System.Drawing.Drawing2D;
 	using System.Windows.Forms;
 
-	internal sealed class ProgressStateDrawing
+	internal sealed partial class ProgressStateDrawing
 	{
 		#region Constants
 
@@ -67,14 +67,6 @@ namespace Telbetec.FiscalPrinterService
 		#endregion
 
 		#region Public Methods
-
-		/// <summary>
-		/// Paints only the background, outline and optional ticks; the colour is never used because
-		/// the fill step does nothing.
-		/// </summary>
-		public void DrawEmpty() => this.Draw(Color.White, _ => { /* *** Doesn't matter, nothing is drawn here *** */});
-
-		public void DrawIndeterminate(Color color) => this.Draw(color, this.IndeterminateDraw);
 
 		/// <summary>
 		/// Out-of-range values fall back to an OrangeRed fade, so ProgressDraw only sees values

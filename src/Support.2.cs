@@ -17,7 +17,7 @@ using Resources = Telbetec.FiscalPrinterService.Properties.Resources;
 namespace Telbetec.FiscalPrinterService
 {
     // ReSharper disable once ClassNeverInstantiated.Global
-    internal static class Support
+    internal static partial class Support
     {
         #region Private Constants
         /// <summary>
@@ -32,12 +32,6 @@ namespace Telbetec.FiscalPrinterService
         #endregion
 
         #region « Properties »
-        /// <summary>
-        /// Both values are read from the current thread culture on every call, not cached.
-        /// </summary>
-        public static string ShortTimePattern => UserCulture.DateTimeFormat.ShortTimePattern;
-
-        public static CultureInfo UserCulture => CultureInfo.CurrentCulture;
 
         #endregion
 
@@ -474,26 +468,6 @@ namespace Telbetec.FiscalPrinterService
         #endregion
 
         #region «Private Methods»
-        /// <summary>
-        /// Gets the color of the usage.
-        /// </summary>
-        private static Color GetUsageColour(int usagePercent)
-        {
-            // Below 80 the colour is DeepSkyBlue, from 80 to 89 it is OrangeRed, and from 90 it is
-            // Red.
-            return (usagePercent < 80)
-                   ? Color.DeepSkyBlue
-                   : (usagePercent < 90) ? Color.OrangeRed : Color.Red;
-        }
-
-        private static Color GetWiFiStateColor(int usagePercent)
-        {
-            // The parameter holds the signal value. Below 45 the colour is red, 45 to 59 is
-            // yellow, and from 60 it is green.
-            return (usagePercent < 45)
-                   ? Color.Red
-                   : (usagePercent < 60) ? Color.Yellow : Color.Green;
-        }
 
         #endregion
     }

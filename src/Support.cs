@@ -26,13 +26,9 @@ namespace Telbetec.FiscalPrinterService
 	/// <summary>
 	/// Represents the support class for the program.
 	/// </summary>
-	internal static class Support
+	internal static partial class Support
 	{
 		#region Constants
-
-		private const int MaximalPercentValue = 100;
-
-		private const int MinimalPercentValue = 0;
 
 		#endregion
 
@@ -53,12 +49,6 @@ namespace Telbetec.FiscalPrinterService
 		#region Public Methods
 
 		public static string FormatToUserString(decimal vale, string format) => vale.ToString(format, UserCulture);
-
-		/// <summary>
-		/// N0 adds group separators and drops decimals, so 1234567 shows as "1,234,567" under an
-		/// English culture.
-		/// </summary>
-		public static string FormatToUserString(int value) => value.ToString("N0", UserCulture);
 
 		/// <summary>
 		/// A null value clears the box instead of showing zero.
@@ -115,71 +105,7 @@ namespace Telbetec.FiscalPrinterService
 			}
 		}
 
-		/// <summary>
-		/// The first element is always "|", followed by the active language code and then the other
-		/// one.
-		/// </summary>
-		public static string[] GetLanguageCodes() =>
-			IsSkTranslation() ?
-
-
-				new[] { "|", "SK", "EN" } :
-
 				new[] { "|", "EN", "SK" };
-
-		/// <summary>
-		/// NumberStyles.None accepts plain digits only, so signs, spaces or separators give false;
-		/// states 2, 3 and 4 count as open, and any other value or unparseable text does not.
-		/// </summary>
-		public static bool IsReceiptOpen(string printerStateTextValue)
-		{
-			if (!int.TryParse(printerStateTextValue, NumberStyles.None, CultureInfo.InvariantCulture, out var state))
-				return false;
-
-			return state switch
-			{
-				2 => true,
-				3 => true,
-				4 => true,
-				_ => false
-			};
-		}
-
-		/// <summary>
-		/// An assembly file such as App.SK.exe forces Slovak and App.EN.exe forces English: the
-		/// extension is stripped first, and the suffix after the last remaining dot is compared.
-		/// Otherwise the current culture decides: any name containing SK or CZ, such as "sk-SK" or
-		/// "cs-CZ", selects Slovak.
-		/// </summary>
-		public static bool IsSkTranslation()
-		{
-			var filePath = typeof(Program).Assembly.Location;
-			if (!string.IsNullOrEmpty(filePath))
-			{
-				var fileName = Path.GetFileNameWithoutExtension(filePath);
-				var extension = Path.GetExtension(fileName);
-
-				if (string.Equals(extension, ".SK", StringComparison.OrdinalIgnoreCase))
-					return true;
-				if (string.Equals(extension, ".EN", StringComparison.OrdinalIgnoreCase))
-					return false;
-			}
-
-			var countryCode = CultureInfo.CurrentCulture.Name.ToUpperInvariant();
-			return countryCode.Contains("SK") || countryCode.Contains("CZ");
-		}
-
-		/// <summary>
-		/// Compares thousandths after rounding to three decimals, so 0.0004 becomes 0 and counts as
-		/// zero, while 0.0006 becomes 1 and does not. Absolute values above about 2,147,483 make
-		/// Convert.ToInt32 throw OverflowException.
-		/// </summary>
-		public static bool IsZero(float value)
-		{
-			var roundedAbsoluteValue = Math.Abs(Math.Round(value, 3));
-			var miliAmounts = Convert.ToInt32(roundedAbsoluteValue * 1000);
-			return miliAmounts == 0;
-		}
 
 		/// <summary>
 		/// The value is a 1-based index written as plain digits, so "1" selects the first item;

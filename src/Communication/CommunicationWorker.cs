@@ -28,7 +28,7 @@ namespace Telbetec.FiscalPrinterService.Communication
     /// ShowDialog until the job ends, while the Worker_ methods are handed the dialog's
     /// BackgroundWorker and talk to the UI only through ReportProgress.
     /// </summary>
-    internal sealed class CommunicationWorker
+    internal sealed partial class CommunicationWorker
     {
         #region Private Fields
 

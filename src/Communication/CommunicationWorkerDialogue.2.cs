@@ -23,10 +23,8 @@ namespace Telbetec.FiscalPrinterService.Communication
     /// Tasks run on the worker thread, so they must not touch controls directly. They report
     /// through the worker they are given instead.
     /// </summary>
-    internal class CommunicationWorkerDialogue<T> : Form
+    internal partial class CommunicationWorkerDialogue<T> : Form
     {
-        public delegate void ParametrisedCommunucationWork(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, T argument);
-        public delegate T ReturnValueCommunucationWork(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList);
 
         private readonly T arguments;
         private readonly ApplicationConfiguration configuration;
@@ -39,19 +37,6 @@ namespace Telbetec.FiscalPrinterService.Communication
         private Label progressLabel;
         private ITranslationTextLoader translator;
         private IContainer components = null;
-
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ParametrisedCommunucationWork communucationWorker, T arguments)
-            : this(configuration)
-        {
-            this.parametrisedCommunucationWorker = communucationWorker;
-            this.arguments = arguments;
-        }
-
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ReturnValueCommunucationWork communucationWorker)
-            : this(configuration)
-        {
-            this.returnValueCommunucationWorker = communucationWorker;
-        }
 
         /// <summary>
         /// When true, the printer is told to display date and time both before and after the task.
@@ -83,28 +68,6 @@ namespace Telbetec.FiscalPrinterService.Communication
         }
 
         public Exception ErrorException { get; private set; }
-
-        public List<ErrorInformation> ErrorList { get; }
-
-        public T Value { get; protected set; }
-
-
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-
-            if (disposing)
-            {
-                worker.Dispose();
-                timer.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
 
         /// <summary>
         /// Called on the worker thread. The public constructors set only one delegate, and a null

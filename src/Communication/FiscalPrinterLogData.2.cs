@@ -5,7 +5,7 @@ namespace Telbetec.FiscalPrinterService.Communication
     using System.Globalization;
     using System.IO;
     using System.Text;
-    using Synovex.Utilities;
+    using Atrip.Utilities;
     using global::Telbetec.FiscalPrinterComm;
 
     /// <summary>Manages log data related to application trace log and computer system usb segments data.</summary>

@@ -13,7 +13,7 @@ namespace Telbetec.FiscalPrinterService.Configuration
 	/// <summary>
 	/// Represents the user provided settings for the application.
 	/// </summary>
-	internal sealed class ApplicationConfiguration : IDisposable
+	internal sealed partial class ApplicationConfiguration : IDisposable
 	{
 		#region Fields
 
@@ -101,64 +101,6 @@ namespace Telbetec.FiscalPrinterService.Configuration
 			}
 		}
 
-		public string HostAddress
-		{
-			get => this.hostAddress;
-			set
-			{
-				this.hostAddress = value;
-				if (this.IsReadOnly || this.configuration == null)
-					return;
-
-				this.configuration.SetValue("HostAddress", value);
-			}
-		}
-
-		public bool IsReadOnly
-		{
-			get;
-			private set;
-		}
-
-		public int LinkAddress
-		{
-			get => this.linkAddress;
-			set
-			{
-				this.linkAddress = value;
-				if (this.IsReadOnly || this.configuration == null)
-					return;
-
-				this.configuration.SetValue("LinkAddress", value);
-			}
-		}
-
-		public string SerialPort
-		{
-			get => this.serialPort;
-			set
-			{
-				this.serialPort = value;
-				if (this.IsReadOnly || this.configuration == null)
-					return;
-
-				this.configuration.SetValue("SerialPort", value);
-			}
-		}
-
-		public int SerialSpeed
-		{
-			get => this.serialSpeed;
-			set
-			{
-				this.serialSpeed = value;
-				if (this.IsReadOnly || this.configuration == null)
-					return;
-
-				this.configuration.SetValue("SerialSpeed", value);
-			}
-		}
-
 		#endregion
 
 		#region Public Methods
@@ -176,18 +118,6 @@ namespace Telbetec.FiscalPrinterService.Configuration
 			this.configuration.Dispose();
 			this.configuration = null;
 			this.IsReadOnly = true;
-		}
-
-		/// <summary>
-		/// Saves the settings if any setting has changed.
-		/// </summary>
-		public void Save()
-		{
-			// The check against true covers both a missing store and an unchanged one.
-			if (this.configuration?.IsChanged != true)
-				return;
-
-			this.configuration.Save();
 		}
 
 		#endregion
