@@ -14,14 +14,6 @@ namespace Telbetec.FiscalPrinterService
     internal sealed partial class FiscalModeInformations : Form
     {
 
-        public FiscalModeInformations(FiscalPrinterSettings data, ITranslationTextLoader translator)
-        {
-            InitializeComponent();
-
-            this.data = data;
-            this.translator = translator;
-        }
-
         string GetText(string code)
         {
             string text;

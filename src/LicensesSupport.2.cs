@@ -28,15 +28,6 @@ namespace Telbetec.FiscalPrinterService
         }
 
         /// <summary>
-        /// Uses the current culture's long date and time formats. A missing date shows the
-        /// translated "LicenceNoDate" text.
-        /// </summary>
-        private static string ToFullDateAndTime(this DateTime? dateTime, TranslateWindowsForm translator) =>
-            dateTime.HasValue
-                ? dateTime.Value.ToLongDateString() + " " + dateTime.Value.ToLongTimeString()
-                : translator.GetText("LicenceNoDate");
-
-        /// <summary>
         /// The license HTML builder
         /// </summary>
         internal sealed class LicenseHtmlBuilder

@@ -8,7 +8,7 @@ using Telbetec.FiscalPrinterService.Properties;
 
 namespace Telbetec.FiscalPrinterService
 {
-	partial partial class MainDialogue
+	partial class MainDialogue
 	{
 		/// <summary>
 		/// Required designer variable.

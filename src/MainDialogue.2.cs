@@ -23,7 +23,7 @@ using Telbetec.FiscalPrinterService.Configuration;
 
 namespace Telbetec.FiscalPrinterService
 {
-	internal sealed partial partial class MainDialogue:
+	internal sealed partial class MainDialogue:
 		Form, ITranslationSource
 	{
 

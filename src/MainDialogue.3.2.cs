@@ -9,7 +9,7 @@ namespace Telbetec.FiscalPrinterService
 	using Telbetec.FiscalPrinterService.Communication;
 	using Telbetec.FiscalPrinterService.CustomControls;
 
-	internal sealed partial partial class MainDialogue : Form, ITranslationSource
+	internal sealed partial class MainDialogue : Form, ITranslationSource
 	{
 		private void SetPrinterStateValues(PropertyOperationDefinition property, TextBox textBox)
 		{

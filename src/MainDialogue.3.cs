@@ -16,7 +16,7 @@ namespace Telbetec.FiscalPrinterService
 	/// <summary>
 	/// Represents the main dialogue for the application.
 	/// </summary>
-	internal sealed partial partial class MainDialogue : Form, ITranslationSource
+	internal sealed partial class MainDialogue : Form, ITranslationSource
 	{
 	}
 }

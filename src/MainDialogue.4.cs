@@ -12,7 +12,7 @@ namespace Telbetec.FiscalPrinterService
     /// in the device driver or even shut down of this service.
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Maintainability", "CA1501:Avoid excessive inheritance", Justification = "can not be avoided")]
-    internal sealed partial partial class MainDialogue : Form, ITranslationSource
+    internal sealed partial class MainDialogue : Form, ITranslationSource
     {
         /// <summary>
         /// The minimal allowed date

@@ -16,7 +16,7 @@ using Telbetec.FiscalPrinterService.CustomControls;
 namespace Telbetec.FiscalPrinterService
 {
     [SuppressMessage("Maintainability", "CA1501:Avoid excessive inheritance", Justification = "can not be avoided")]
-    internal sealed partial partial class MainDialogue: Form, ITranslationSource
+    internal sealed partial class MainDialogue: Form, ITranslationSource
     {
 
         /// <summary>
@@ -67,235 +67,14 @@ namespace Telbetec.FiscalPrinterService
             checkBox.Enabled = false;
         }
 
-        /// <summary>
-        /// Null or empty leaves the box as it is. Only "1" checks it, and any other text, such as
-        /// "0" or "true", unchecks it.
-        /// </summary>
-        private static void SetCheckBoxValue(CheckBox checkBox, String value)
-        {
-            if (String.IsNullOrEmpty(value))
-                return;
-
-            checkBox.Checked = value == "1";
-        }
-
-        /// <summary>
-        /// Copies only as many lines as both arrays hold. Five lines into nine boxes fill boxes 1
-        /// to 5, and boxes 6 to 9 keep their previous text. Surplus lines are dropped.
-        /// </summary>
-        private static void SetLogoLinesValues(String[] lines, params TextBox[] textBoxControls)
-        {
-            for (var i = 0; i < lines.Length && i < textBoxControls.Length; ++i)
-                textBoxControls[i].Text = lines[i];
-        }
-
         private void AboutToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             Support.ShowAboutDialogue(this, translator.UnderlyingTranslator);
         }
 
-        private void ConnectionSettingsToolStripMenuItem_Click(Object sender, EventArgs e)
-        {
-            // The dialogue is modal and is disposed as soon as it closes, whatever the result.
-            using (var portSettings = new PortSettings(configuration, translator.UnderlyingTranslator))
-                portSettings.ShowDialog(this);
-        }
-
-        private void DateTimeSettingsChanged(Object sender, EventArgs e)
-        {
-            var useCustomSetting = setCustomDateTimeRadioButton.Checked;
-
-            // && binds tighter than ||, so this reads as computer time OR (custom time AND date
-            // not before minAllowedDate). Computer time never depends on the picker value.
-            setDateTimeButton.Enabled = setComputerDateTimeRadioButton.Checked || useCustomSetting && dateDateTimePicker.Value >= minAllowedDate;
-
-            dateLabel.Enabled = useCustomSetting;
-            timeLabel.Enabled = useCustomSetting;
-            dateDateTimePicker.Enabled = useCustomSetting;
-            timeDateTimePicker.Enabled = useCustomSetting;
-        }
-
-        private void DeferUpdateButton_Click(Object sender, EventArgs e)
-        {
-            // Casting the decimal truncates any fraction toward zero, for example 2.7 becomes 2.
-            var result = worker.DeferFirmwareUpdate((Int32)deferTimeNumericUpDown.Value);
-
-            DisplayResult(result, "DeferUpdateMessage");
-
-            // The LED and the defer button are cleared only on success. After a failure they stay
-            // as they were, so the technician can retry.
-            if (result.Status != CommunicationStatus.Success)
-                return;
-
-            firmwareUpdateRequestIsActiveLedLabel.Enabled = false;
-            firmwareUpdateRequestIsActiveLedLabel.LedEnabled = false;
-            deferUpdateButton.Enabled = false;
-        }
-
-        /// <summary>
-        /// Only the first ErrorList entry is shown. Error and CriticalError without list entries
-        /// get a generic text. Any other status counts as success and returns true.
-        /// </summary>
-        private Boolean DisplayResult(CommunicationResult result, String okMsgCode, params Object[] arguments)
-        {
-            // Error entries are checked before Status, so a result carrying errors is reported as
-            // a failure even when its status is Success.
-            if (result.ErrorList.Count != 0)
-            {
-                messageBox.DisplayErrorMessage(result.ErrorList[0].ToString());
-                return false;
-            }
-
-            if (result.Status == CommunicationStatus.CriticalError || result.Status == CommunicationStatus.Error)
-            {
-                var errorMsg = translator.GetText("UnknownError");
-
-                messageBox.DisplayErrorMessage(errorMsg);
-                return false;
-            }
-
-            // A null or empty code shows nothing on success. Arguments are applied only when at
-            // least one is passed.
-            if (!String.IsNullOrEmpty(okMsgCode))
-            {
-                var msg = translator.GetText(okMsgCode);
-
-                if (arguments.Length != 0)
-                    msg = Support.FormatUserMessage(msg, arguments);
-
-                messageBox.DisplayInformation(msg);
-            }
-
-            return true;
-        }
-
-        private void DisplayTestButton_Click(Object sender, EventArgs e)
-        {
-            var result = worker.DisplayTest();
-
-            // A null code means success shows no message, and only failures are reported.
-            DisplayResult(result, null);
-        }
-
         private void ExitToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             Close();
-        }
-
-        [SuppressMessage("Maintainability", "CA1508:Avoid dead conditional code", Justification = "can not be avoided in using")]
-        private void FiscalModeButton_Click(Object sender, EventArgs e)
-        {
-            // Settings printing is requested only from setFiscalModeButton, and only when its
-            // checkbox is both checked and visible. The read button never asks the printer to
-            // print.
-            var printFiscalSettingsRequested = sender == setFiscalModeButton && printFiscalSettingsCheckBox.Checked && printFiscalSettingsCheckBox.Visible;
-            // settings is read only after the status check below, so a failed exchange never
-            // touches the form.
-            var result = worker.SendBeforeFiscalisation(printFiscalSettingsRequested, out var settings);
-
-            if (result.Status != CommunicationStatus.Success)
-            {
-                DisplayResult(result, null);
-                return;
-            }
-
-            // Once the printer reports it is initialised, fiscal mode cannot be set again, so both
-            // controls are disabled. This applies to the read path too.
-            printFiscalSettingsCheckBox.Enabled = !settings.Initialised;
-            setFiscalModeButton.Enabled = !settings.Initialised;
-
-            // The read button only fills the form and returns here. It never reaches the fiscal
-            // mode command below.
-            if (sender == readInitialisationSettingsButton)
-            {
-                // The identification tab is made available when the printer is initialised or
-                // already carries fiscal identification data.
-                var isFiscallyIdentified = settings.Initialised || settings.ContainsFiscalInformationData();
-
-                Support.SetTabState(textLogoTabControl, identificationDataTabPage, isFiscallyIdentified);
-
-                SetLogoLinesValues(settings.Header, headerLogoLines);
-                SetLogoLinesValues(settings.Trailer, trailerLogoLines);
-
-                settings.GetValue(Telbetec.FiscalPrinterComm.EFoxProperty.UniqueNum, identificationDataUniqueNumberTextBox);
-                settings.GetValue(Telbetec.FiscalPrinterComm.EFoxProperty.Icdph, identificationDataIcdphTextBox);
-                settings.GetValue(Telbetec.FiscalPrinterComm.EFoxProperty.Ico, identificationDataIcoTextBox);
-                settings.GetValue(Telbetec.FiscalPrinterComm.EFoxProperty.Dic, identificationDataDicTextBox);
-                return;
-            }
-
-            // The status is Success here, so DisplayResult shows the AlreadyFiscalised text unless
-            // ErrorList has entries.
-            if (settings.Initialised)
-            {
-                DisplayResult(result, "AlreadyFiscalised");
-                return;
-            }
-
-            // When the device already holds fiscal data, the technician confirms it in a dialogue.
-            // Otherwise a critical question with No as the default must be answered Yes.
-            // Cancelling either one sends nothing.
-            if (settings.ContainsFiscalInformationData())
-            {
-                using (var dialogue = new FiscalModeInformations(settings, translator.UnderlyingTranslator))
-                {
-                    if (dialogue.ShowDialog(this) != DialogResult.OK)
-                        return;
-                }
-            }
-            else if (messageBox.AskCriticalYesNo(DialogResult.No, "SetFiscalModeQuestion") != DialogResult.Yes)
-                return;
-
-            var message = translator.GetText("InitialisationInProgress");
-
-            // This is the only place that sends SetFiscalMode. It is reached only after a
-            // successful read, a device that is not initialised, and an explicit confirmation.
-            result = worker.SendSimpleCommand(Telbetec.FiscalPrinterComm.SimpleCommand.SetFiscalMode, message);
-            DisplayResult(result, null);
-        }
-
-        [SuppressMessage("Naming", "GCop207:The logic seems extensive.")]
-        private void GetFirmwareUpdateInformationsButton_Click(Object sender, EventArgs e)
-        {
-            var result = worker.GetFirmeareUpdateInformations(out var informations);
-
-            // Availability is tri-state. Null (unknown) disables the label, false enables it with
-            // the LED off, and only true lights the LED.
-            firmwareUpdateAvailableLedLabel.Enabled = informations.Available != null;
-            firmwareUpdateAvailableLedLabel.LedEnabled = informations.Available == true;
-
-            // Updating and deferring are offered only when the printer answered true. Unknown and
-            // false both leave these buttons disabled.
-            updateFirmwareButton.Enabled = informations.Available == true;
-
-            firmwareUpdateRequestIsActiveLedLabel.Enabled = informations.Fired != null;
-            firmwareUpdateRequestIsActiveLedLabel.LedEnabled = informations.Fired == true;
-
-            deferUpdateButton.Enabled = informations.Fired == true;
-
-            // A known deadline is shown as long date plus long time. Otherwise the printer's own
-            // message is used, which may be null.
-            var requiredUpdateString = informations.FirmwareUpdateRequiredBy != null ? informations.FirmwareUpdateRequiredBy.Value.ToLongDateString() + " " + informations.FirmwareUpdateRequiredBy.Value.ToLongTimeString() : informations.FirmwareUpdateRequiredByMessage;
-
-            firmwareUpdateRequiredByTextBox.Text = requiredUpdateString;
-
-            // The label and box are hidden when neither a deadline nor a message text is present.
-            var visible = !string.IsNullOrWhiteSpace(requiredUpdateString);
-
-            firmwareUpdateRequiredByLabel.Visible = visible;
-            firmwareUpdateRequiredByTextBox.Visible = visible;
-
-            firmwareUpdatePrinterVersionTextBox.Text = informations.NewPrinterVersion;
-            firmwareUpdateIcmVersionTextBox.Text = informations.NewIcmVersion;
-            firmwareCurrentPrinterVersionTextBox.Text = informations.CurrentPrinterVersion;
-            firmwareCurrentIcmVersionTextBox.Text = informations.CurrentIcmVersion;
-
-            // An unknown availability gives a null code, so only errors are reported and no
-            // information message appears.
-            var messageCode = informations.Available != null ? (informations.Available == true ? "UpdateAvailable" : "NoUpdateAvailable") : null;
-
-            // The return value is discarded because nothing follows the message in this handler.
-            _ = DisplayResult(result, messageCode);
         }
 
         /// <summary>
@@ -325,26 +104,6 @@ namespace Telbetec.FiscalPrinterService
             }
 
             return list;
-        }
-
-        private InspectionRequestData GetInspectionRequestCommand(Object sender)
-        {
-            if (sender == scheduledServiceConfirmMessageButton)
-                return InspectionRequestData.ConfirmScheduledCheckup;
-
-            if (sender == backupBatteryConfirmMessageButton)
-                return InspectionRequestData.ConfirmLowBackupBatteryPower;
-
-            // The day comes from the date picker and the time of day from the time picker. For
-            // example, a chosen day plus 14:30 from the time picker yields that day at 14:30.
-            if (sender == scheduledServiceSetDateButton)
-                return InspectionRequestData.ResetScheduled(scheduledServiceDateDateTimePicker.Value.Date + scheduledServiceTimeDateTimePicker.Value.TimeOfDay);
-
-            if (sender == backupBatteryResetIntervalButton)
-                return InspectionRequestData.ResetBattery;
-
-            // Any other sender yields null, and the caller must handle that.
-            return null;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Telbetec.FiscalPrinterService
 	/// <summary>
 	/// MainDialogue.
 	/// </summary>
-	internal sealed partial partial class MainDialogue: Form, Communication.ITranslationSource
+	internal sealed partial class MainDialogue: Form, Communication.ITranslationSource
 	{
 
 		#region Event handlers
@@ -77,37 +77,6 @@ namespace Telbetec.FiscalPrinterService
 
 			Communication.CommunicationResult result = this.worker.SetCurrentTime(dateTime);
 			this.DisplayResult(result, "TimeWasSetTo", dateTime);
-		}
-
-		private void SetPrinterStateValues(Communication.PropertyOperationDefinition property, TextBox textBox)
-		{
-			string textPattern;
-			if (this.translator.UnderlyingTranslator.TryGetTextTranslationPattern(
-				"PropertyConvert", property.Property.ToString(), property.Value, out textPattern))
-			{
-				// Value has been translated using a case-by-case translation table - convert and display the value with potential additional content.
-				textBox.Text = string.Format(Support.UserCulture, textPattern, property.Value);
-				return;
-			}
-
-			bool translatedPropertyValue;
-			if (Communication.FiscalPrinterLogData.GetBooleanProperty(property.Property, property.Value,
-					out translatedPropertyValue))
-			{
-				// The value could have been interpreted as one of the specified boolean values.
-
-				string textName = translatedPropertyValue ? "PropertyStateTrue" : "PropertyStateFalse";
-
-				string translatedValue;
-				if (this.translator.TryGetText(textName, out translatedValue))
-				{
-					textBox.Text = translatedValue;
-					return;
-				}
-			}
-
-			// For any other value, display the result as received. 
-			textBox.Text = property.Value;
 		}
 
 		private void SimpleCommandButton_Click(object sender, EventArgs e)

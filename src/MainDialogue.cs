@@ -18,7 +18,7 @@ using Telbetec.FiscalPrinterService.CustomControls;
 using Telbetec.FiscalPrinterService.Configuration;
 using Telbetec.FiscalPrinterService.Communication;
 namespace Telbetec.FiscalPrinterService {
-	internal sealed partial partial class MainDialogue : Form, ITranslationSource {
+	internal sealed partial class MainDialogue : Form, ITranslationSource {
 		internal const string ApplicationCaption = "ApplicationCaptionLite";
 		private const int MinimalCorrectSignalState = 0;
 		
@@ -330,10 +330,6 @@ namespace Telbetec.FiscalPrinterService {
 			}
 		}
 
-		private void AboutToolStripMenuItem_Click(object sender, EventArgs e) {
-			Support.ShowAboutDialogue(this, this.translator.UnderlyingTranslator);
-		}
-
 		private void ConnectionSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
 			// The dialogue receives the shared configuration object, so any change it makes
 			// applies to later connections. The using block disposes of the dialogue once it
@@ -366,7 +362,7 @@ namespace Telbetec.FiscalPrinterService {
 			// DisplayResult runs first so the user sees the error or "DeferUpdateMessage" text
 			// whether or not the LED state changes afterwards.
 			this.DisplayResult(result, "DeferUpdateMessage");
-			if (result.Status != CommunicationStatus.Success) {
+			if (result.Status != CommunicationStatus.OK) {
 				return;
 			}
 
@@ -428,10 +424,6 @@ namespace Telbetec.FiscalPrinterService {
 			this.DisplayResult(result, null);
 		}
 
-		private void ExitToolStripMenuItem_Click(object sender, EventArgs e) {
-			this.Close();
-		}
-
 		private void FiscalModeButton_Click(object sender, EventArgs e) {
 			// Handles both readInitialisationSettingsButton and setFiscalModeButton, and tells
 			// them apart by sender. Only the set button can ask for the fiscal settings to be
@@ -445,7 +437,7 @@ namespace Telbetec.FiscalPrinterService {
 			// Both paths read the current fiscal settings first. On the read path
 			// printFiscalSettings is always false, so reading never prints.
 			result = this.worker.SendBeforeFiscalisation(printFiscalSettings, out settings);
-			if (result.Status != CommunicationStatus.Success) {
+			if (result.Status != CommunicationStatus.OK) {
 				this.DisplayResult(result, null);
 				return;
 			}

@@ -114,53 +114,6 @@ namespace Telbetec.FiscalPrinterService
                 }
             }
         }
-
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Design", "CC0091:Use static method", Justification = "rule conflict")]
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S2325:Methods and properties that don't access instance data should be static", Justification = "rule conflict")]
-        private void IndeterminateDraw([NotNull] DrawVariables draw)
-        {
-            // Two horizontal gradients go from transparent at the edges to MainColor in the
-            // middle. Each brush runs "size" past the centre, but its clip runs only half of that,
-            // so the halves meet without a seam. Example: width 300 gives centre 150 and size 1.5.
-            // The left clip ends at 150.75 and the right clip starts at 149.25.
-            float halfImageWidth = draw.Width/2.0f;
-
-            float size = draw.Width*0.005f;
-            RectangleF halfRectangle = new RectangleF(0, 0, halfImageWidth + size, draw.Height);
-            RectangleF halfClippedRectangle = new RectangleF(0, 0, halfImageWidth + size/2.0f, draw.Height);
-
-            using (LinearGradientBrush brush = new LinearGradientBrush(halfRectangle,
-                Color.Empty, draw.MainColor, LinearGradientMode.Horizontal))
-            {
-                draw.DrawGraphics.IntersectClip(halfClippedRectangle);
-                draw.DrawGraphics.FillPath(brush, draw.Path);
-                draw.DrawGraphics.ResetClip();
-            }
-            halfRectangle.X = halfImageWidth - size;
-            halfClippedRectangle.X = halfImageWidth - size/2.0f;
-            using (LinearGradientBrush brush = new LinearGradientBrush(halfRectangle,
-                draw.MainColor, Color.Empty, LinearGradientMode.Horizontal))
-            {
-                draw.DrawGraphics.IntersectClip(halfClippedRectangle);
-                draw.DrawGraphics.FillPath(brush, draw.Path);
-                draw.DrawGraphics.ResetClip();
-            }
-        }
-
-        /// <summary>
-        /// The filled width counts Value as one step past Minimal. Example: Minimal 0, Maximal 100,
-        /// Value 49 and width 300 give 50 * 300 / 100 = 150.
-        /// </summary>
-        private void ProgressDraw([NotNull] DrawVariables draw)
-        {
-            int range = Maximal - Minimal;
-            float width = ((Value - Minimal + 1)*draw.Width)/(float) range;
-            // This reuses the background brush with a new colour, so Draw still disposes it.
-            draw.DrawBrush.Color = draw.MainColor;
-            draw.DrawGraphics.IntersectClip(new RectangleF(0, 0, width, draw.Height));
-            draw.DrawGraphics.FillPath(draw.DrawBrush, draw.Path);
-            draw.DrawGraphics.ResetClip();
-        }
         #endregion
 
         #region « Nested type »

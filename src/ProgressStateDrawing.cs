@@ -45,13 +45,6 @@ namespace Telbetec.FiscalPrinterService
 
 		#region Constructors
 
-		public ProgressStateDrawing(PictureBox pictureBox)
-		{
-			this.pictureBox = pictureBox;
-			// Minimal defaults to 0, so a fresh instance measures 0 to 100.
-			this.Maximal = DefaultMaximum;
-		}
-
 		#endregion
 
 		#region Public Properties
@@ -84,26 +77,6 @@ namespace Telbetec.FiscalPrinterService
 		#endregion
 
 		#region Auxiliary Methods
-
-		/// <summary>
-		/// Draws nine ticks at tenths of the width; the middle one (i = 5) rises to half height,
-		/// the others to a quarter. For width 300 and height 60, ticks sit at x = 30, 60 … 270,
-		/// short ones from y 45 to 60, the middle one from y 30 to 60.
-		/// </summary>
-		private static void DrawScaleBars(Graphics g, Pen cornerPen, int x, int y, int width, int height)
-		{
-			var stepWidth = width / 10.0f;
-			var halfHeight = height / 2.0f;
-			var groundLevel = y + height;
-			var smallBarBottom = groundLevel - halfHeight / 2;
-			for (var i = 1; i < 10; i++)
-			{
-				var xPosition = x + i * stepWidth;
-				var point1 = new PointF(xPosition, i == 5 ? y + halfHeight : smallBarBottom);
-				var point2 = new PointF(xPosition, groundLevel);
-				g.DrawLine(cornerPen, point1, point2);
-			}
-		}
 
 		/// <summary>
 		/// Builds the outline clockwise from the top edge: each straight side stops the radius
@@ -144,40 +117,6 @@ namespace Telbetec.FiscalPrinterService
 
 			path.CloseFigure();
 			return path;
-		}
-
-		/// <summary>
-		/// The bitmap is created only when the box has no image yet; later draws reuse it and
-		/// repaint the whole bar, starting with the background.
-		/// </summary>
-		private void Draw(Color color, Action<DrawVariables> drawMethod)
-		{
-			var barWidth = this.pictureBox.Width * BarZoomRange;
-			var barHeight = this.pictureBox.Height * BarZoomRange;
-			if (this.pictureBox.Image == null)
-			{
-				this.pictureBox.Image = new Bitmap(barWidth, barHeight);
-				this.pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-			}
-
-			// Invalidate only queues a repaint for the message loop, so calling it before the
-			// drawing below still shows the finished bitmap.
-			this.pictureBox.Invalidate();
-
-			var variables = new DrawVariables { MainColor = color, Height = barHeight, Width = barWidth };
-			// These using declarations dispose the graphics, path and brush when Draw returns, so
-			// a fill step may use them only during its call.
-			using var g = variables.DrawGraphics = Graphics.FromImage(this.pictureBox.Image);
-			using var _ = variables.Path = GetRoundedCornerPath(BarStartPaddingX, BarStartPaddingY, barWidth - BarZoomRange, barHeight - BarZoomRange, BarCornerRounding);
-			using var __ = variables.DrawBrush = new SolidBrush(Color.FromKnownColor(KnownColor.ControlLight));
-			using var cornerPen = new Pen(Color.FromKnownColor(KnownColor.ControlText), BarZoomRange);
-			// Order matters: background first, then the fill step, then the outline over the
-			// fill's edge, then the ticks on top.
-			variables.DrawGraphics.FillPath(variables.DrawBrush, variables.Path);
-			drawMethod.Invoke(variables);
-			variables.DrawGraphics.DrawPath(cornerPen, variables.Path);
-			if (this.DrawScaleGauge)
-				DrawScaleBars(variables.DrawGraphics, cornerPen, BarStartPaddingX, BarStartPaddingY, barWidth, barHeight);
 		}
 
 		/// <summary>

@@ -279,89 +279,6 @@ namespace Telbetec.FiscalPrinterService
         #endregion
 
         #region « Internal methods (used only inside assembly) »
-        internal static void DisplayUsageState([NotNull] TextBox textBox, [NotNull] PictureBox usageBarImage,
-            string state)
-        {
-            // The gauge is drawn even for an empty state; it then shows the DarkOrange moving
-            // pattern.
-            DrawUsageState(usageBarImage, state);
-
-            if (string.IsNullOrWhiteSpace(state))
-            {
-                textBox.Clear();
-                return;
-            }
-
-            bool success =
-                int.TryParse(state, NumberStyles.None, CultureInfo.InvariantCulture,
-                    out int percentage);
-            // "P0" multiplies by 100, hence the division. Example: "85" becomes 0.85 and prints
-            // "85%" under en-US. Values above 100 are still shown as numbers.
-            textBox.Text = success ? (percentage/(decimal) MaximalPercentValue).ToString("P0", UserCulture) : state;
-        }
-
-        internal static void DrawUsageState([NotNull] PictureBox usageBarImage, string state)
-        {
-            // A new drawer is made for each call. The state lives only in the picture box image.
-            ProgressStateDrawing drawing = new ProgressStateDrawing(usageBarImage)
-            {
-                Minimal = MinimalPercentValue,
-                Maximal = MaximalPercentValue
-            };
-
-            // A percentage above 100 parses, but DrawState then falls back to the OrangeRed
-            // pattern.
-            if (int.TryParse(state, NumberStyles.None, CultureInfo.InvariantCulture, out int percentage))
-            {
-                drawing.Value = percentage;
-                drawing.DrawScaleGauge = true;
-                drawing.DrawState(GetUsageColour(percentage));
-                return;
-            }
-
-            drawing.DrawScaleGauge = false;
-            drawing.DrawIndeterminate(Color.DarkOrange);
-        }
-
-        internal static void DrawWiFiState([NotNull] PictureBox pictureBox, string state, int minimal, int maximal)
-        {
-            ProgressStateDrawing drawing = new ProgressStateDrawing(pictureBox)
-            {
-                Minimal = minimal,
-                Maximal = maximal
-            };
-
-            // A null state gives a blank white bar. An empty string does not parse, so it is drawn
-            // in Red.
-            if (state == null)
-            {
-                drawing.DrawEmpty();
-                return;
-            }
-
-            Color color;
-            // Number style allows a sign, so "-1" parses. Outside the range, -1 shows HotPink and
-            // other numbers show OrangeRed. Unless -1 lies inside minimal..maximal, it is then
-            // drawn as a normal value.
-            if (int.TryParse(state, NumberStyles.Number, CultureInfo.InvariantCulture, out int signal))
-            {
-                if (signal >= minimal && signal <= maximal)
-                {
-                    drawing.Value = signal;
-                    drawing.DrawScaleGauge = true;
-                    drawing.DrawState(GetWiFiStateColor(signal));
-                    return;
-                }
-                color = signal == -1 ? Color.HotPink : Color.OrangeRed;
-            }
-            else
-            {
-                color = Color.Red;
-            }
-
-            drawing.DrawScaleGauge = false;
-            drawing.DrawIndeterminate(color);
-        }
 
         /// <summary>
         /// Gets the version text.
@@ -445,24 +362,6 @@ namespace Telbetec.FiscalPrinterService
                 {
                     tabControl.TabPages.Add(tabPage);
                 }
-            }
-        }
-
-        [SuppressMessage("Maintainability", "CA1508:Avoid dead conditional code", Justification = "can not be avoided in using")]
-        internal static void ShowAboutDialogue([NotNull] MainDialogue mainDialogue, [NotNull] ITranslationTextLoader translator)
-        {
-            // The dialogue is disposed when ShowDialog returns. The application name is overridden
-            // only when a translation exists.
-            using (AboutDialogue about = new AboutDialogue(mainDialogue, Resources.applicationImage))
-            {
-                about.Translator = translator;
-                LibraryInformation pc = LibraryInformation.ReadLibraryInformation();
-                about.AddNativeLibrary(pc.NativeLibraryName, pc.NativeLibraryVersion);
-                if (translator.TryGetText("MainDialogue", "ApplicationCaption", out var text))
-                {
-                    about.TranslatableApplicationName = text;
-                }
-                about.ShowDialog();
             }
         }
         #endregion

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Shared helpers for the main window: culture-aware number formatting into text boxes, parsing of
  * printer status strings, choice of interface language, memory and Wi-Fi gauges drawn through
  * ProgressStateDrawing with colour thresholds, loading of logo images reduced by DitherImage, and
@@ -47,103 +47,6 @@ namespace Telbetec.FiscalPrinterService
 		#endregion
 
 		#region Public Methods
-
-		public static string FormatToUserString(decimal vale, string format) => vale.ToString(format, UserCulture);
-
-		/// <summary>
-		/// A null value clears the box instead of showing zero.
-		/// </summary>
-		public static void FormatToUserString(TextBox control, int? value)
-		{
-			if (value.HasValue)
-				control.Text = FormatToUserString(value.Value);
-			else
-				control.Clear();
-		}
-
-		public static string FormatUserMessage(string message, params object[] arguments) => string.Format(UserCulture, message, arguments);
-
-		/// <summary>
-		/// The raw text is parsed invariantly with NumberStyles.Number (sign, group separators and
-		/// surrounding spaces allowed) and shown reformatted with the suffix; unparseable text is
-		/// shown unchanged without the suffix, and number becomes 0. For example, "2048" with "N0"
-		/// and " kB" shows "2,048 kB" in English.
-		/// </summary>
-		public static void FormatNumericValue(TextBox textBox, string value, string format, string sufix, out int number)
-		{
-			if (int.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
-				textBox.Text = number.ToString(format, UserCulture) + sufix;
-			else
-			{
-				textBox.Text = value;
-				number = 0;
-			}
-		}
-
-		/// <summary>
-		/// Fills the box with a checkerboard of two greys in 8-pixel cells: offset is flipped
-		/// before each column, so the column at x 0 starts at y 8, the one at x 8 at y 0, and each
-		/// column paints every other cell.
-		/// </summary>
-		public static void GenerateImageBoxBackgroundImage(PictureBox pictureBox)
-		{
-			pictureBox.BackgroundImage = new Bitmap(pictureBox.Width, pictureBox.Height);
-
-			using var g = Graphics.FromImage(pictureBox.BackgroundImage);
-			using var b1 = new SolidBrush(Color.FromArgb(245, 245, 245));
-			using var b2 = new SolidBrush(Color.FromArgb(205, 205, 205)); // Darker shade
-			var offset = true;
-
-			g.FillRectangle(b1, 0, 0, pictureBox.Width, pictureBox.Height);
-			for (var x = 0; x < pictureBox.Width; x += 8)
-			{
-				offset = !offset;
-				for (var y = offset ? 0 : 8; y < pictureBox.Height; y += 16)
-				{
-					g.FillRectangle(b2, x, y, 8, 8);
-				}
-			}
-		}
-
-				new[] { "|", "EN", "SK" };
-
-		/// <summary>
-		/// The value is a 1-based index written as plain digits, so "1" selects the first item;
-		/// empty, non-numeric, zero or past-the-end values leave the selection unchanged.
-		/// </summary>
-		public static void SetComboBoxValue(ComboBox comboBox, string value)
-		{
-			if (string.IsNullOrEmpty(value))
-				return;
-
-			if (!int.TryParse(value, NumberStyles.None, CultureInfo.InvariantCulture, out var state) || state <= 0 || state > comboBox.Items.Count)
-				return;
-
-			comboBox.SelectedIndex = state - 1;
-		}
-
-		/// <summary>
-		/// The dithered image's size is returned through the out parameters; images larger than the
-		/// box are zoomed to fit, and smaller ones are centred at actual size.
-		/// </summary>
-		public static void SetImage(PictureBox pictureBox, string fileName, out int imageWidth, out int imageHeight)
-		{
-			var image = DitherImage.Dither(fileName, 512, 512);
-
-
-			if (image.Width > pictureBox.Width || image.Height > pictureBox.Height)
-				pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-			else
-				pictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
-
-			// The previous image is disposed before the new one is assigned, so no other holder
-			// may keep using it.
-			pictureBox.Image?.Dispose();
-			pictureBox.Image = image;
-			pictureBox.Invalidate();
-			imageWidth = image.Width;
-			imageHeight = image.Height;
-		}
 
 		#endregion
 
@@ -231,63 +134,6 @@ namespace Telbetec.FiscalPrinterService
 
 			drawing.DrawScaleGauge = false;
 			drawing.DrawIndeterminate(color);
-		}
-
-		/// <summary>
-		/// Gets the version text used for the application title bar.
-		/// </summary>
-		/// <param name="translator">The current text translator.</param>
-		/// <returns>The text for the caption.</returns>
-		internal static string GetVersionText(ITranslationTextLoader translator)
-		{
-			// Shows Major.Minor when Build is 0, otherwise Major.Minor.Build, and never shows
-			// Revision; the translated CaptionVersionFormat is used when found, otherwise " (v…)".
-			if (translator == null)
-				return string.Empty;
-
-			var assemblyName = typeof(Program).Assembly.GetName();
-			if (assemblyName?.Version == null)
-				return string.Empty;
-
-			var version = assemblyName.Version.Build == 0 ?
-				new Version(assemblyName.Version.Major, assemblyName.Version.Minor) :
-				new Version(assemblyName.Version.Major, assemblyName.Version.Minor, assemblyName.Version.Build);
-			return translator.TryGetText("MainDialogue", "CaptionVersionFormat", out var format) ?
-				string.Format(UserCulture, format, version) :
-				string.Format(UserCulture, " (v{0})", version);
-		}
-
-		/// <summary>
-		/// Saves, if required, the translations file, in Debug mode.
-		/// </summary>
-		/// <param name="translator">The current text translator.</param>
-		[Conditional("DEBUG")]
-		internal static void SaveMissingTranslations(ITranslationTextLoader translator) => translator.SaveMissingTranslations();
-
-		/// <summary>
-		/// Verifies whether a tab page should be added or removed and does it accordingly.
-		/// </summary>
-		/// <param name="tabControl">The <see cref="TabControl" /> to work with.</param>
-		/// <param name="tabPage">The <see cref="TabPage" /> to check if should be added / removed.</param>
-		/// <param name="tabEnabled">Indicates whether to add or remove the tab page.</param>
-		internal static void SetTabState(TabControl tabControl, TabPage tabPage, bool tabEnabled)
-		{
-			// A removed page keeps its TabPage object and controls, so it can be added back; Add
-			// appends it at the end of the tabs rather than at its former position.
-			if (tabControl.TabPages.Contains(tabPage))
-			{
-				if (tabEnabled)
-					return;
-
-				tabControl.TabPages.Remove(tabPage);
-			}
-			else
-			{
-				if (!tabEnabled)
-					return;
-
-				tabControl.TabPages.Add(tabPage);
-			}
 		}
 
 		/// <summary>

@@ -36,14 +36,5 @@ namespace Telbetec.FiscalPrinterService.Communication
             int result = printer.SendSimpleCommand(SimpleCommand.RegisterUnsentDataMessages);
             this.Worker_DisplayProgress(result, printer, worker, errorList, "RegisteringMessages");
         }
-
-        private void Worker_UploadGraphicsLogo(FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList, Image image, int index)
-        {
-            var progressParameter = new WorkerUserState(this.GetText("UploadingImage"), false);
-            worker.ReportProgress(0, progressParameter);
-
-            int result = printer.SetBitmap(image, index, worker);
-            ProcessResult(printer, result, errorList, null);
-        }
     }
 }

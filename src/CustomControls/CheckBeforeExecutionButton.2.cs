@@ -6,7 +6,6 @@ namespace Telbetec.FiscalPrinterService.CustomControls
     /// <summary>
     /// A button that checks the click in event <see cref="CheckBeforeExecution"/>
     /// </summary>
-    [DefaultEvent("CheckBeforeExecution")]
     internal sealed partial class CheckBeforeExecutionButton : System.Windows.Forms.Button
     {
         #region « Events »
