@@ -11,10 +11,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Management;
 using System.Text;
 using System.Windows.Forms;
-using ImageDitheringLibrary;
 using Atrip.Utilities;
 using Atrip.Utilities.UserInterface;
 using Telbetec.FiscalPrinterComm;
@@ -128,7 +128,7 @@ namespace Telbetec.FiscalPrinterService
 			object sender, 
 			System.ComponentModel.CancelEventArgs e)
 		{
-			if ( configuration.ConnectionType != ConnectionType.Serial ) {
+			if ( configuration.ConnectionType != CommunicationType.RS232 ) {
 				e.Cancel = false;
 				return;
 			}

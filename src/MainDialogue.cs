@@ -382,7 +382,7 @@ namespace Telbetec.FiscalPrinterService {
 		/// showing the translated okMsgCode text when one is given. Example: a result with no
 		/// errors and okMsgCode null shows nothing and returns true.
 		/// </summary>
-		private bool DisplayResult(CommunicationResult result, string okMsgCode, params object[] arguments) {
+		private bool DisplayResult(CommunicationResult result, string okMsgCode = null, params object[] arguments) {
 			if (result.ErrorList.Count > 0) {
 				this.messageBox.DisplayErrorMessage(result.ErrorList[0].ToString());
 				return false;

@@ -12,6 +12,17 @@ namespace Telbetec.FiscalPrinterService.Communication
             this.ErrorList = errorList;
         }
 
+        public CommunicationResult( DialogResult dialogResult, List<ErrorInformation> errorList, System.Exception errorException )
+            : this( dialogResult, errorList )
+        {
+            this.ErrorException = errorException;
+        }
+
+        /// <summary>
+        /// The exception that ended the job, or null.
+        /// </summary>
+        public System.Exception ErrorException { get; }
+
         /// <summary>
         /// Информация об ошибках.
         /// </summary>
