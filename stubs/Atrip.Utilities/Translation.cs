@@ -2,7 +2,7 @@
  * Stand-in for the Atrip.Utilities translation classes, written from the program's calls.
  * Texts are plain text files: one "Module.Code=Text" per line, '#' starts a comment line and "\n"
  * in a text is a line break. The program ships "Texts.<LANGUAGE>.txt" next to its executable and
- * may embed such files as resources; a key "Module.Code.Value" translates one value of a code.
+ * may embed such files as resources; a key "Module.Code.Value" holds the pattern of one value.
  */
 namespace Atrip.Utilities
 {
@@ -85,18 +85,9 @@ namespace Atrip.Utilities
 		/// <summary>A missing text is recorded and shown as its code.</summary>
 		public string GetText(string moduleName, string code) => this.TryGetText(moduleName, code, out var text) ? text : code;
 
-		/// <summary>Looks up "Module.Code.Value" first, then formats "Module.Code" with the value.</summary>
-		public bool TryGetTextTranslationPattern(string moduleName, string code, string value, out string text)
-		{
-			if (this.texts.TryGetValue(moduleName + "." + code + "." + value, out text))
-				return true;
-
-			if (!this.TryGetText(moduleName, code, out var pattern))
-				return false;
-
-			text = string.Format(pattern, value);
-			return true;
-		}
+		/// <summary>Gives the pattern "Module.Code.Value" of one value, else the pattern "Module.Code"; the caller fills it in.</summary>
+		public bool TryGetTextTranslationPattern(string moduleName, string code, string value, out string text) =>
+			this.texts.TryGetValue(moduleName + "." + code + "." + value, out text) || this.TryGetText(moduleName, code, out text);
 
 		/// <summary>Writes the keys asked for but not found, one per line, for the translators.</summary>
 		public void SaveMissingTranslations()
@@ -120,7 +111,7 @@ namespace Atrip.Utilities
 		public ITranslationTextLoader UnderlyingTranslator { get; }
 
 		public static TranslateWindowsForm LoadTranslations(string applicationName, Form form, string[] languageCodes) =>
-			new TranslateWindowsForm(form, TranslationTextLoader.LoadFromFolder(Path.GetDirectoryName(form.GetType().Assembly.Location), applicationName, languageCodes));
+			new TranslateWindowsForm(form, TranslationTextLoader.LoadFromFolder(AppDomain.CurrentDomain.BaseDirectory, applicationName, languageCodes));
 
 		/// <summary>Fills the combo box with the texts of the codes, in their order.</summary>
 		public static void FillComboBox(ComboBox comboBox, ITranslationTextLoader translator, string moduleName, params string[] codes)

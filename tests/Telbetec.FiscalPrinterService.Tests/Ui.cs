@@ -1,0 +1,73 @@
+// Drives the main window as a user would: clicks its controls and answers the modal message boxes
+// that the program opens, keeping their texts for the assertions.
+namespace Telbetec.FiscalPrinterService.Tests
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Linq;
+	using System.Reflection;
+	using System.Windows.Forms;
+	using Telbetec.FiscalPrinterService.Configuration;
+
+	internal sealed class Ui : IDisposable
+	{
+		private readonly Timer timer = new Timer { Interval = 50 };
+
+		public Ui(CommunicationType connection = CommunicationType.USB)
+		{
+			this.Configuration = new ApplicationConfiguration { ConnectionType = connection, SerialPort = "/dev/ttyS0" };
+			this.Main = new MainDialogue(this.Configuration);
+			this.Main.Show();
+			Application.DoEvents();
+			this.timer.Tick += (s, e) => this.AnswerDialogues();
+			this.timer.Start();
+		}
+
+		public ApplicationConfiguration Configuration { get; }
+
+		public MainDialogue Main { get; }
+
+		/// <summary>The texts of the message boxes shown, in order.</summary>
+		public List<string> Messages { get; } = new List<string>();
+
+		/// <summary>The answers given to the next message boxes; OK (or Yes) when empty.</summary>
+		public Queue<DialogResult> Answers { get; } = new Queue<DialogResult>();
+
+		/// <summary>Handles other modal forms (such as the port settings) when set.</summary>
+		public Func<Form, bool> OnForm { get; set; }
+
+		public T Get<T>(string name) where T : class =>
+			(T)typeof(MainDialogue).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.Main);
+
+		public void Click(string buttonName) => this.Get<Button>(buttonName).PerformClick();
+
+		public string Text(string textBoxName) => this.Get<Control>(textBoxName).Text;
+
+		public void Dispose()
+		{
+			this.timer.Dispose();
+			this.Main.Close();
+			this.Main.Dispose();
+		}
+
+		private void AnswerDialogues()
+		{
+			foreach (var form in Application.OpenForms.Cast<Form>().ToArray())
+			{
+				if (form == this.Main || !form.Visible || form is Communication.CommunicationWorkerDialogue<object> || form.GetType().Name.StartsWith("CommunicationWorkerDialogue", StringComparison.Ordinal))
+					continue;
+
+				var textField = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				if (textField != null)
+				{
+					this.Messages.Add((string)textField.GetValue(form));
+					var answer = this.Answers.Count > 0 ? this.Answers.Dequeue() : DialogResult.OK;
+					form.DialogResult = answer == DialogResult.OK && form.AcceptButton?.DialogResult == DialogResult.Yes ? DialogResult.Yes : answer;
+					form.Close();
+				}
+				else if (this.OnForm?.Invoke(form) != true)
+					form.Close();
+			}
+		}
+	}
+}
