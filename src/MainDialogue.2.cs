@@ -98,7 +98,7 @@ namespace Telbetec.FiscalPrinterService
 		/// </summary>
 		void HideServicingProtectedStorageUsedCapacityControls()
 		{
-			int topRowPanelIndex = basicInformationsTableLayoutPanel
+			int topRowPanelIndex = servicingInformationsTableLayoutPanel
 				.GetRow(protectedStorageUsedCapacityServicingLabel);
 
 			if (Support.IsZero(servicingInformationsTableLayoutPanel

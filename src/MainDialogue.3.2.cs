@@ -76,7 +76,7 @@ namespace Telbetec.FiscalPrinterService
 
 		private void ShowServicingProtectedStorageUsedCapacityControls()
 		{
-			int row = basicInformationsTableLayoutPanel.GetRow(protectedStorageUsedCapacityServicingLabel);
+			int row = servicingInformationsTableLayoutPanel.GetRow(protectedStorageUsedCapacityServicingLabel);
 			// A zero height means the row is still collapsed. Any other height means the controls
 			// are already shown, so nothing is changed.
 			if (!Support.IsZero(servicingInformationsTableLayoutPanel.RowStyles[row].Height))

@@ -18,23 +18,30 @@ namespace Telbetec.FiscalPrinterService.Configuration
         {
             var portsList = GetPortNamesList();
 
-            using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_SerialPort"))
+            try
             {
-                var searchResults = searcher.Get();
-                if (searchResults == null)
+                using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_SerialPort"))
                 {
-                    portsList.Sort();
-                    return portsList;
-                }
-                foreach (var entryObject in searchResults)
-                {
-                    string description = entryObject["Description"].ToString();
-                    string portName = entryObject["DeviceID"].ToString();
-                    // The match ignores case, and only the first match is removed.
-                    RemovePort(portsList, portName);
-                    portsList.Add(new SerialPortInformation(portName, description));
-                }
+                    var searchResults = searcher.Get();
+                    if (searchResults == null)
+                    {
+                        portsList.Sort();
+                        return portsList;
+                    }
+                    foreach (var entryObject in searchResults)
+                    {
+                        string description = entryObject["Description"].ToString();
+                        string portName = entryObject["DeviceID"].ToString();
+                        // The match ignores case, and only the first match is removed.
+                        RemovePort(portsList, portName);
+                        portsList.Add(new SerialPortInformation(portName, description));
+                    }
 
+                }
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no WMI query; the names from System.IO.Ports are listed alone.
             }
             portsList.Sort();
             return portsList;

@@ -141,7 +141,7 @@ namespace Atrip.Utilities
 
 		private static void TranslateControls(Control.ControlCollection controls, ITranslationTextLoader translator, string moduleName)
 		{
-			foreach (Control control in controls)
+			foreach (var control in controls.Cast<Control>().ToArray())
 			{
 				if (!string.IsNullOrEmpty(control.Name) && translator.TryGetText(moduleName, control.Name, out var text))
 					control.Text = text;
@@ -155,7 +155,7 @@ namespace Atrip.Utilities
 
 		private static void TranslateItems(ToolStripItemCollection items, ITranslationTextLoader translator, string moduleName)
 		{
-			foreach (ToolStripItem item in items)
+			foreach (var item in items.Cast<ToolStripItem>().ToArray())
 			{
 				if (!string.IsNullOrEmpty(item.Name) && translator.TryGetText(moduleName, item.Name, out var text))
 					item.Text = text;

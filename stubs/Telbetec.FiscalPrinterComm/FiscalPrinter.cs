@@ -189,9 +189,6 @@ namespace Telbetec.FiscalPrinterComm
 
 		public int SetCurrentDate(DateTime value)
 		{
-			if (receiptOpen)
-				return NotAllowedInState;
-
 			clockOffset = value - DateTime.Now;
 			return 0;
 		}
@@ -228,7 +225,7 @@ namespace Telbetec.FiscalPrinterComm
 
 		public int BeginNonFiscal()
 		{
-			if (receiptOpen || nonFiscalOpen)
+			if (nonFiscalOpen)
 				return NotAllowedInState;
 
 			nonFiscalOpen = true;
@@ -251,7 +248,7 @@ namespace Telbetec.FiscalPrinterComm
 		/// <summary>Prints a whole non-fiscal document: the logo chosen by HeaderBitmap, then the lines.</summary>
 		public int PrintNonFiscalDocument(bool cutPaper, params string[] lines)
 		{
-			if (receiptOpen || nonFiscalOpen)
+			if (nonFiscalOpen)
 				return NotAllowedInState;
 
 			var index = int.Parse(Properties[EFoxProperty.HeaderBitmap], CultureInfo.InvariantCulture);
@@ -307,8 +304,6 @@ namespace Telbetec.FiscalPrinterComm
 						return ServerNotReachable;
 					case SimpleCommand.PrintXReport:
 					case SimpleCommand.PrintZReport:
-						if (receiptOpen)
-							return NotAllowedInState;
 						if (command == SimpleCommand.PrintZReport)
 							Properties[EFoxProperty.DayOpened] = "0";
 						progress = 0;

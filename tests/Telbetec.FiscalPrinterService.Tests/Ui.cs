@@ -11,7 +11,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 
 	internal sealed class Ui : IDisposable
 	{
-		private readonly Timer timer = new Timer { Interval = 50 };
+		private readonly HashSet<Form> handled = new HashSet<Form>();
 
 		public Ui(CommunicationType connection = CommunicationType.USB)
 		{
@@ -19,8 +19,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 			this.Main = new MainDialogue(this.Configuration);
 			this.Main.Show();
 			Application.DoEvents();
-			this.timer.Tick += (s, e) => this.AnswerDialogues();
-			this.timer.Start();
+			Application.Idle += this.OnIdle;
 		}
 
 		public ApplicationConfiguration Configuration { get; }
@@ -39,22 +38,34 @@ namespace Telbetec.FiscalPrinterService.Tests
 		public T Get<T>(string name) where T : class =>
 			(T)typeof(MainDialogue).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.Main);
 
-		public void Click(string buttonName) => this.Get<Button>(buttonName).PerformClick();
+		public void Click(string buttonName)
+		{
+			var button = this.Get<Button>(buttonName);
+			for (Control parent = button.Parent; parent != null; parent = parent.Parent)
+				if (parent is TabPage page && page.Parent is TabControl tabs)
+					tabs.SelectedTab = page;
+			Application.DoEvents();
+			if (!button.Enabled || !button.Visible)
+				throw new InvalidOperationException(buttonName + " cannot be clicked.");
+			button.PerformClick();
+		}
 
 		public string Text(string textBoxName) => this.Get<Control>(textBoxName).Text;
 
 		public void Dispose()
 		{
-			this.timer.Dispose();
+			Application.Idle -= this.OnIdle;
 			this.Main.Close();
 			this.Main.Dispose();
 		}
+
+		private void OnIdle(object sender, EventArgs e) => this.AnswerDialogues();
 
 		private void AnswerDialogues()
 		{
 			foreach (var form in Application.OpenForms.Cast<Form>().ToArray())
 			{
-				if (form == this.Main || !form.Visible || form is Communication.CommunicationWorkerDialogue<object> || form.GetType().Name.StartsWith("CommunicationWorkerDialogue", StringComparison.Ordinal))
+				if (form == this.Main || form.IsDisposed || !form.Visible || !form.Modal || !this.handled.Add(form) || form.GetType().Name.StartsWith("CommunicationWorkerDialogue", StringComparison.Ordinal))
 					continue;
 
 				var textField = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -1,0 +1,91 @@
+namespace Telbetec.FiscalPrinterService.Tests
+{
+	using System;
+	using System.Linq;
+	using System.Windows.Forms;
+	using Telbetec.FiscalPrinterService.Configuration;
+	using Xunit;
+
+	public class ConnectionAndDeviceTests
+	{
+		[Fact]
+		public void ReadBasicInformationsFillsTheTabFromTheDevice()
+		{
+			using (var ui = new Ui())
+			{
+				ui.Click("readBasicInformationsButton");
+				Assert.Empty(ui.Messages);
+				Assert.Equal("Telbetec", ui.Text("producerTextBox"));
+				Assert.Equal("00012345", ui.Text("serialNumberTextBox"));
+				Assert.Equal("2.0.4", ui.Text("fiscalPrinterFirmareVersionTextBox"));
+				Assert.Contains("SSID: 'Shop'", ui.Text("connectionParametersTextBox"));
+			}
+		}
+
+		[Fact]
+		public void ReadPrinterStatesFillsStatesAndUsage()
+		{
+			using (var ui = new Ui())
+			{
+				ui.Click("readPrinterStatesButton");
+				Assert.Empty(ui.Messages);
+				Assert.NotEqual(string.Empty, ui.Text("printerStateTextBox"));
+				Assert.NotEqual(string.Empty, ui.Text("fiscalStateTextBox"));
+				Assert.NotNull(ui.Get<PictureBox>("protectedStorageUsedCapacityServicingPictureBox").Image);
+			}
+		}
+
+		[Fact]
+		public void CustomDateTimeIsSetAndReadBackAndAnEarlyDateIsRefused()
+		{
+			using (var ui = new Ui())
+			{
+				var custom = new DateTime(2030, 5, 6, 7, 8, 0);
+				ui.Get<DateTimePicker>("dateDateTimePicker").Value = custom.Date;
+				ui.Get<DateTimePicker>("timeDateTimePicker").Value = custom;
+				ui.Get<RadioButton>("setCustomDateTimeRadioButton").Checked = true;
+				ui.Click("setDateTimeButton");
+				ui.Click("readDateTimeButton");
+				Assert.Equal(2, ui.Messages.Count);
+				Assert.Contains(custom.ToString(Support.UserCulture).Substring(0, 10), ui.Messages[1]);
+
+				ui.Get<RadioButton>("setComputerDateTimeRadioButton").Checked = true;
+				ui.Get<DateTimePicker>("dateDateTimePicker").Value = new DateTime(2018, 12, 31);
+				ui.Get<RadioButton>("setCustomDateTimeRadioButton").Checked = true;
+				Assert.False(ui.Get<Button>("setDateTimeButton").Enabled);
+			}
+		}
+
+		[Fact]
+		public void SerialConnectionAsksForThePortBeforeTheJob()
+		{
+			using (var ui = new Ui(CommunicationType.RS232))
+			{
+				var asked = 0;
+				ui.OnForm = form =>
+				{
+					asked++;
+					form.DialogResult = DialogResult.Cancel;
+					return true;
+				};
+				ui.Click("readBasicInformationsButton");
+				Assert.Equal(1, asked);
+				Assert.Equal(string.Empty, ui.Text("producerTextBox"));
+			}
+		}
+
+		[Fact]
+		public void DeviceErrorIsShownWithItsTextAndSuccessWithItsMessage()
+		{
+			using (var ui = new Ui())
+			{
+				ui.Click("sendEndFiscalReceiptCommandButton");
+				ui.Click("sendEndFiscalReceiptCommandButton");
+				Assert.Equal(2, ui.Messages.Count);
+				Assert.Contains("The command is not allowed in the printer's state.", ui.Messages[1]);
+				ui.Click("readPrinterStatesButton");
+				Assert.Equal("Ready", ui.Text("printerStateTextBox"));
+			}
+		}
+	}
+}
