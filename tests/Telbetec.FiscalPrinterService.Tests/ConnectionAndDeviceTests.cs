@@ -87,5 +87,48 @@ namespace Telbetec.FiscalPrinterService.Tests
 				Assert.Equal("Ready", ui.Text("printerStateTextBox"));
 			}
 		}
+
+		[Fact]
+		public void ConnectionSettingsAreStoredForTheNextStart()
+		{
+			using (var ui = new Ui())
+			{
+				ui.OnForm = form =>
+				{
+					var settings = (PortSettings)form;
+					settings.Controls.Find("rs232ConnectionRadioButton", true).OfType<RadioButton>().Single().Checked = true;
+					settings.Controls.Find("serialPortComboBox", true).OfType<ComboBox>().Single().SelectedIndex = 0;
+					settings.Controls.Find("serialSpeedComboBox", true).OfType<ComboBox>().Single().SelectedIndex = 1;
+					settings.Controls.Find("okButton", true).OfType<Button>().Single().PerformClick();
+					return true;
+				};
+				ui.Get<ToolStripMenuItem>("connectionSettingsToolStripMenuItem").PerformClick();
+			}
+
+			using (var next = new ApplicationConfiguration())
+			{
+				Assert.Equal(CommunicationType.RS232, next.ConnectionType);
+				Assert.Equal(19200, next.SerialSpeed);
+				Assert.StartsWith("/dev/tty", next.SerialPort);
+			}
+		}
+
+		[Fact]
+		public void AboutShowsTheVersionAndExitClosesTheWindow()
+		{
+			using (var ui = new Ui())
+			{
+				string shown = null;
+				ui.OnForm = form =>
+				{
+					shown = string.Join("|", form.Controls.OfType<Label>().Select(l => l.Text));
+					return false;
+				};
+				ui.Get<ToolStripMenuItem>("aboutToolStripMenuItem").PerformClick();
+				Assert.Contains("version 1.0", shown);
+				ui.Get<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
+				Assert.False(ui.Main.Visible);
+			}
+		}
 	}
 }
