@@ -21,7 +21,7 @@ namespace Telbetec.FiscalPrinterComm
 		private const int PropertyDoesNotExist = 106, PropertyIsReadOnly = 107, InvalidValue = 108, NotAllowedInState = 109, BitmapTooLarge = 110,
 			InvalidIndex = 111, ServerNotReachable = 140, NotConnected = 200, PortNotFound = 201;
 
-		private const int MaximalBitmapWidth = 512, MaximalBitmapHeight = 512, LogoCount = 8;
+		private const int MaximalBitmapWidth = 384, MaximalBitmapHeight = 512, LogoCount = 8;
 
 		private static readonly Dictionary<int, string> ErrorMessages = new Dictionary<int, string>
 		{
@@ -29,7 +29,7 @@ namespace Telbetec.FiscalPrinterComm
 			{ PropertyIsReadOnly, "The property is read only." },
 			{ InvalidValue, "The value is not valid." },
 			{ NotAllowedInState, "The command is not allowed in the printer's state." },
-			{ BitmapTooLarge, "The bitmap is larger than the printer allows (512 x 512 dots)." },
+			{ BitmapTooLarge, "The bitmap is larger than the printer allows (384 x 512 dots)." },
 			{ InvalidIndex, "The index is out of range." },
 			{ ServerNotReachable, "The server cannot be reached." },
 			{ NotConnected, "The printer is not connected." },
@@ -61,7 +61,7 @@ namespace Telbetec.FiscalPrinterComm
 			{ EFoxProperty.TransactionIdPrinting, "0" }, { EFoxProperty.ChangeDue, "Change" },
 			{ EFoxProperty.DisplayColumns, "16" }, { EFoxProperty.DisplayRows, "2" },
 			{ EFoxProperty.FontALineLength, "42" }, { EFoxProperty.FontBLineLength, "56" },
-			{ EFoxProperty.BitmapMemorySize, "65536" }, { EFoxProperty.BitmapWidth, "512" }, { EFoxProperty.HeaderBitmap, "0" },
+			{ EFoxProperty.BitmapMemorySize, "65536" }, { EFoxProperty.BitmapWidth, "384" }, { EFoxProperty.HeaderBitmap, "0" },
 			{ EFoxProperty.LicenceCount, "2" }, { EFoxProperty.ProtectedStorageUsage, "37" }, { EFoxProperty.SignalLevel, "3" },
 			{ EFoxProperty.Ssid, "Shop" }, { EFoxProperty.IcmIpv4Address, "127.0.0.1" }, { EFoxProperty.InternetAccess, "1" },
 			{ EFoxProperty.UnsentDataMessagesCount, "3" }, { EFoxProperty.UnsentCloudMessagesCount, "1" },
@@ -171,7 +171,7 @@ namespace Telbetec.FiscalPrinterComm
 					return PropertyIsReadOnly;
 				if (property == EFoxProperty.HeaderBitmap && (!int.TryParse(value, out var index) || index < 0 || index > LogoCount))
 					return InvalidIndex;
-				if (Properties[property].Length > 0 && IsFlag(Properties[property]) && !IsFlag(value))
+				if (property != EFoxProperty.HeaderBitmap && Properties[property].Length > 0 && IsFlag(Properties[property]) && !IsFlag(value))
 					return InvalidValue;
 
 				Properties[property] = value ?? string.Empty;
@@ -210,16 +210,16 @@ namespace Telbetec.FiscalPrinterComm
 			return 0;
 		}
 
-		/// <summary>Keeps a copy of the image as the logo at the index (1 to 8).</summary>
+		/// <summary>Keeps a copy of the image as the logo at the index (1 to 8); no image erases it.</summary>
 		public int SetBitmap(Image image, int index, BackgroundWorker worker)
 		{
 			if (index < 1 || index > LogoCount)
 				return InvalidIndex;
-			if (image.Width > MaximalBitmapWidth || image.Height > MaximalBitmapHeight)
+			if (image != null && (image.Width > MaximalBitmapWidth || image.Height > MaximalBitmapHeight))
 				return BitmapTooLarge;
 
 			lock (Device)
-				Logos[index] = new Bitmap(image);
+				Logos[index] = image == null ? null : new Bitmap(image);
 			return 0;
 		}
 

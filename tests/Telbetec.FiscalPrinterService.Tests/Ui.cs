@@ -32,6 +32,9 @@ namespace Telbetec.FiscalPrinterService.Tests
 		/// <summary>The answers given to the next message boxes; OK (or Yes) when empty.</summary>
 		public Queue<DialogResult> Answers { get; } = new Queue<DialogResult>();
 
+		/// <summary>The file names typed into the next open or save file dialogues.</summary>
+		public Queue<string> FileNames { get; } = new Queue<string>();
+
 		/// <summary>Handles other modal forms (such as the port settings) when set.</summary>
 		public Func<Form, bool> OnForm { get; set; }
 
@@ -51,6 +54,10 @@ namespace Telbetec.FiscalPrinterService.Tests
 		}
 
 		public string Text(string textBoxName) => this.Get<Control>(textBoxName).Text;
+
+		/// <summary>Clicks a check box as the mouse does, so that its Click handlers run.</summary>
+		public void Tick(string checkBoxName) =>
+			typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.Get<CheckBox>(checkBoxName), new object[] { EventArgs.Empty });
 
 		public void Dispose()
 		{
@@ -75,6 +82,14 @@ namespace Telbetec.FiscalPrinterService.Tests
 					var answer = this.Answers.Count > 0 ? this.Answers.Dequeue() : DialogResult.OK;
 					form.DialogResult = answer == DialogResult.OK && form.AcceptButton?.DialogResult == DialogResult.Yes ? DialogResult.Yes : answer;
 					form.Close();
+				}
+				else if (this.FileNames.Count > 0 && form.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog", StringComparison.Ordinal))
+				{
+					// Mono's file dialogue: the file name box stands beside its label.
+					var label = form.Controls.OfType<Label>().Single(l => l.Text == "File name:");
+					var fileNameBox = form.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => Math.Abs(c.Top - label.Top)).First();
+					fileNameBox.Text = this.FileNames.Dequeue();
+					((Button)form.AcceptButton).PerformClick();
 				}
 				else if (this.OnForm?.Invoke(form) != true)
 					form.Close();
