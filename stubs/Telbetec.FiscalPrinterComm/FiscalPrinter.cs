@@ -51,7 +51,7 @@ namespace Telbetec.FiscalPrinterComm
 			{ EFoxProperty.SerialNumber, "00012345" }, { EFoxProperty.UniqueNum, "88812345678900001" },
 			{ EFoxProperty.FiscalPrinterFirmwareVersion, "2.0.4" }, { EFoxProperty.IcmFirmwareVersion, "1.3.0" },
 			{ EFoxProperty.ProtocolVersion, "3" }, { EFoxProperty.BuildDateTime, "2026-03-02 10:15:00" },
-			{ EFoxProperty.FiscalState, "0" }, { EFoxProperty.PrinterState, "1" }, { EFoxProperty.DayOpened, "0" },
+			{ EFoxProperty.FiscalState, "1" }, { EFoxProperty.PrinterState, "1" }, { EFoxProperty.DayOpened, "0" },
 			{ EFoxProperty.TrainingModeActive, "0" }, { EFoxProperty.CoverOpen, "0" }, { EFoxProperty.RecEmpty, "0" },
 			{ EFoxProperty.RecNearEnd, "0" }, { EFoxProperty.FiscalReceiptType, "1" }, { EFoxProperty.DrawerOpened, "0" },
 			{ EFoxProperty.MediumCoverOpened, "0" }, { EFoxProperty.ErrorString, "" }, { EFoxProperty.ErrorExtension, "" },
@@ -291,9 +291,9 @@ namespace Telbetec.FiscalPrinterComm
 						progress = 100;
 						return 0;
 					case SimpleCommand.SetFiscalMode:
-						if (Properties[EFoxProperty.FiscalState] != "0")
+						if (Properties[EFoxProperty.FiscalState] != "1")
 							return NotAllowedInState;
-						Properties[EFoxProperty.FiscalState] = "1";
+						Properties[EFoxProperty.FiscalState] = "2";
 						return Print("Fiscal mode set");
 					case SimpleCommand.RegisterUnsentDataMessages:
 						Properties[EFoxProperty.UnsentDataMessagesCount] = "0";
