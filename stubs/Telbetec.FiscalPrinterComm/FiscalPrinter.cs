@@ -21,6 +21,9 @@ namespace Telbetec.FiscalPrinterComm
 		private const int PropertyDoesNotExist = 106, PropertyIsReadOnly = 107, InvalidValue = 108, NotAllowedInState = 109, BitmapTooLarge = 110,
 			InvalidIndex = 111, ServerNotReachable = 140, NotConnected = 200, PortNotFound = 201;
 
+		/// <summary>The device writes the update deadline as day, month, year and time.</summary>
+		private const string UpdateDateFormat = "ddMMyyyyHHmmss";
+
 		private const int MaximalBitmapWidth = 384, MaximalBitmapHeight = 512, LogoCount = 8;
 
 		private static readonly Dictionary<int, string> ErrorMessages = new Dictionary<int, string>
@@ -50,7 +53,7 @@ namespace Telbetec.FiscalPrinterComm
 			{ EFoxProperty.ManufacturerName, "Telbetec" }, { EFoxProperty.ProductModelDescription, "FP-100 (stand-in)" },
 			{ EFoxProperty.SerialNumber, "00012345" }, { EFoxProperty.UniqueNum, "88812345678900001" },
 			{ EFoxProperty.FiscalPrinterFirmwareVersion, "2.0.4" }, { EFoxProperty.IcmFirmwareVersion, "1.3.0" },
-			{ EFoxProperty.ProtocolVersion, "3" }, { EFoxProperty.BuildDateTime, "2026-03-02 10:15:00" },
+			{ EFoxProperty.ProtocolVersion, "3" }, { EFoxProperty.BuildDateTime, "20260302 101500" },
 			{ EFoxProperty.FiscalState, "1" }, { EFoxProperty.PrinterState, "1" }, { EFoxProperty.DayOpened, "0" },
 			{ EFoxProperty.TrainingModeActive, "0" }, { EFoxProperty.CoverOpen, "0" }, { EFoxProperty.RecEmpty, "0" },
 			{ EFoxProperty.RecNearEnd, "0" }, { EFoxProperty.FiscalReceiptType, "1" }, { EFoxProperty.DrawerOpened, "0" },
@@ -65,7 +68,7 @@ namespace Telbetec.FiscalPrinterComm
 			{ EFoxProperty.LicenceCount, "2" }, { EFoxProperty.ProtectedStorageUsage, "37" }, { EFoxProperty.SignalLevel, "3" },
 			{ EFoxProperty.Ssid, "Shop" }, { EFoxProperty.IcmIpv4Address, "127.0.0.1" }, { EFoxProperty.InternetAccess, "1" },
 			{ EFoxProperty.UnsentDataMessagesCount, "3" }, { EFoxProperty.UnsentCloudMessagesCount, "1" },
-			{ EFoxProperty.MandatoryFirmwareUpdateDateTime, "2027-01-15 02:00:00" }
+			{ EFoxProperty.MandatoryFirmwareUpdateDateTime, "15012027020000" }
 		};
 
 		private static readonly string[][] TextLogos = { new string[9], new string[9] };
@@ -99,9 +102,9 @@ namespace Telbetec.FiscalPrinterComm
 
 		static FiscalPrinter()
 		{
-			Log.Add("2026-12-01 08:00:00\tDay opened");
-			Log.Add("2026-12-01 20:00:00\tDaily report Z printed");
-			Log.Add("2026-12-02 08:00:00\tPaper roll replaced");
+			Log.Add("Day opened\t\"2026-12-01 08:00:00\"\t1200");
+			Log.Add("Daily report Z printed\t\"2026-12-01 20:00:00\"\t43201200");
+			Log.Add("Paper roll replaced\t\"2026-12-02 08:00:00\"\t86401200");
 			TextLogos[0][0] = "SHOP S.R.O.";
 			TextLogos[0][1] = "Main street 1, Bratislava";
 			TextLogos[1][0] = "Thank you";
@@ -336,7 +339,7 @@ namespace Telbetec.FiscalPrinterComm
 			return Print("Unsent messages " + from.ToString("g", CultureInfo.InvariantCulture) + " - " + to.ToString("g", CultureInfo.InvariantCulture) + ": " + Properties[EFoxProperty.UnsentDataMessagesCount]);
 		}
 
-		/// <summary>Gives the record at the index as "next index TAB time TAB text"; the next index of the last one is -1.</summary>
+		/// <summary>Gives the record at the index as "next index TAB text TAB quoted time TAB tick count"; the next index of the last one is -1.</summary>
 		public int GetNextLogRecord(int index, out string record)
 		{
 			lock (Device)
@@ -371,8 +374,8 @@ namespace Telbetec.FiscalPrinterComm
 
 			lock (Device)
 			{
-				var time = DateTime.ParseExact(Properties[EFoxProperty.MandatoryFirmwareUpdateDateTime], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-				Properties[EFoxProperty.MandatoryFirmwareUpdateDateTime] = time.AddHours(hours).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+				var time = DateTime.ParseExact(Properties[EFoxProperty.MandatoryFirmwareUpdateDateTime], UpdateDateFormat, CultureInfo.InvariantCulture);
+				Properties[EFoxProperty.MandatoryFirmwareUpdateDateTime] = time.AddHours(hours).ToString(UpdateDateFormat, CultureInfo.InvariantCulture);
 				FirmwareUpdate.Fired = false;
 			}
 
