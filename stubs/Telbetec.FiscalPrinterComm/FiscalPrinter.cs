@@ -314,6 +314,8 @@ namespace Telbetec.FiscalPrinterComm
 					case SimpleCommand.StoreAllBitmaps:
 						progress = 0;
 						return 0;
+					case SimpleCommand.CutPaper:
+						return Print("----- cut -----");
 					case SimpleCommand.ResetPrinter:
 						receiptOpen = nonFiscalOpen = false;
 						return 0;
@@ -336,6 +338,7 @@ namespace Telbetec.FiscalPrinterComm
 			if (to < from)
 				return InvalidValue;
 
+			progress = 0;
 			return Print("Unsent messages " + from.ToString("g", CultureInfo.InvariantCulture) + " - " + to.ToString("g", CultureInfo.InvariantCulture) + ": " + Properties[EFoxProperty.UnsentDataMessagesCount]);
 		}
 
