@@ -22,7 +22,7 @@ namespace Telbetec.FiscalPrinterComm
 			InvalidIndex = 111, ServerNotReachable = 140, NotConnected = 200, PortNotFound = 201;
 
 		/// <summary>The device writes the update deadline as day, month, year and time.</summary>
-		private const string UpdateDateFormat = "ddMMyyyyHHmmss";
+		private const string UpdateDateFormat = "ddMMyyyyHHmmss", CutLine = "----- cut -----";
 
 		private const int MaximalBitmapWidth = 384, MaximalBitmapHeight = 512, LogoCount = 8;
 
@@ -241,7 +241,7 @@ namespace Telbetec.FiscalPrinterComm
 				return NotAllowedInState;
 
 			nonFiscalOpen = false;
-			return Print(cutPaper ? "----- cut -----" : string.Empty);
+			return Print(cutPaper ? CutLine : string.Empty);
 		}
 
 		public int SetFontAttributes(EFoxLineGroup group, int line, EFoxFontAttributes attributes) => nonFiscalOpen ? Print("[font " + attributes + "]") : NotAllowedInState;
@@ -257,7 +257,7 @@ namespace Telbetec.FiscalPrinterComm
 			var index = int.Parse(Properties[EFoxProperty.HeaderBitmap], CultureInfo.InvariantCulture);
 			var logo = index > 0 ? Logos[index] : null;
 			Print(logo == null ? "[no logo]" : "[logo " + index + ": " + logo.Width + " x " + logo.Height + " dots]");
-			return Print(lines.Concat(cutPaper ? new[] { "----- cut -----" } : new string[0]).ToArray());
+			return Print(lines.Concat(cutPaper ? new[] { CutLine } : new string[0]).ToArray());
 		}
 
 		public int EndFiscalReceipt(bool cutPaper)
@@ -266,7 +266,7 @@ namespace Telbetec.FiscalPrinterComm
 				return NotAllowedInState;
 
 			receiptOpen = false;
-			return Print("Receipt ended", cutPaper ? "----- cut -----" : string.Empty);
+			return Print("Receipt ended", cutPaper ? CutLine : string.Empty);
 		}
 
 		public int OpenDrawer(int drawer)
@@ -315,7 +315,7 @@ namespace Telbetec.FiscalPrinterComm
 						progress = 0;
 						return 0;
 					case SimpleCommand.CutPaper:
-						return Print("----- cut -----");
+						return Print(CutLine);
 					case SimpleCommand.ResetPrinter:
 						receiptOpen = nonFiscalOpen = false;
 						return 0;
@@ -338,7 +338,8 @@ namespace Telbetec.FiscalPrinterComm
 			if (to < from)
 				return InvalidValue;
 
-			progress = 0;
+			lock (Device)
+				progress = 0;
 			return Print("Unsent messages " + from.ToString("g", CultureInfo.InvariantCulture) + " - " + to.ToString("g", CultureInfo.InvariantCulture) + ": " + Properties[EFoxProperty.UnsentDataMessagesCount]);
 		}
 

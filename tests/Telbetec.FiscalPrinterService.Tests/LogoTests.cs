@@ -49,8 +49,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 		[Fact]
 		public void TwoImagesAreUploadedToTwoIndexesReadAndPrinted()
 		{
-			var paper = Path.Combine(Path.GetTempPath(), "FiscalPrinterStandIn.paper.txt");
-			File.Delete(paper);
+			File.Delete(Ui.Paper);
 			using (var ui = new Ui())
 			{
 				ui.FileNames.Enqueue(Image(200, 100, Color.Gray));
@@ -76,7 +75,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 				Assert.True(ui.Get<CheckBox>("printLogo2CheckBox").Checked);
 				ui.Click("printGraphicsLogoButton");
 				Assert.Equal(2, ui.Messages.Count);
-				var printed = File.ReadAllText(paper);
+				var printed = File.ReadAllText(Ui.Paper);
 				Assert.Contains("[logo 1: 200 x 100 dots]", printed);
 				Assert.Contains("[logo 2: 64 x 32 dots]", printed);
 			}

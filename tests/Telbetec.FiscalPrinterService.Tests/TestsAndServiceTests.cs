@@ -9,12 +9,10 @@ namespace Telbetec.FiscalPrinterService.Tests
 
 	public class TestsAndServiceTests
 	{
-		private static readonly string Paper = Path.Combine(Path.GetTempPath(), "FiscalPrinterStandIn.paper.txt");
-
 		[Fact]
 		public void PrinterTestsRunAndEachDrawerOpensItsOwn()
 		{
-			File.Delete(Paper);
+			File.Delete(Ui.Paper);
 			FiscalPrinter.TryConnectUsb("/dev/ttyS0", out var device, out _, out _, out _);
 			using (device)
 			using (var ui = new Ui())
@@ -22,7 +20,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 				ui.Click("displayTestButton");
 				ui.Click("characterPrintTestButton");
 				Assert.Empty(ui.Messages);
-				var printed = File.ReadAllText(Paper);
+				var printed = File.ReadAllText(Ui.Paper);
 				Assert.Contains("Character print test", printed);
 				Assert.Contains("[font Bold, AlternativeFont]" + Environment.NewLine + "Kŕdeľ ďatľov učí koňa žrať kôru.", printed);
 				Assert.EndsWith("[font None]" + Environment.NewLine + "----- cut -----" + Environment.NewLine, printed);
@@ -39,20 +37,20 @@ namespace Telbetec.FiscalPrinterService.Tests
 		[Fact]
 		public void CommandsWithAQuestionRunOnlyAfterYes()
 		{
-			File.Delete(Paper);
+			File.Delete(Ui.Paper);
 			using (var ui = new Ui())
 			{
 				ui.Click("printDailyFinancialReportButton");
 				Assert.Empty(ui.Messages);
-				Assert.Contains("Report X", File.ReadAllText(Paper));
+				Assert.Contains("Report X", File.ReadAllText(Ui.Paper));
 
 				ui.Answers.Enqueue(DialogResult.No);
 				ui.Click("executeDailyReportButton");
-				Assert.DoesNotContain("Daily report Z", File.ReadAllText(Paper));
+				Assert.DoesNotContain("Daily report Z", File.ReadAllText(Ui.Paper));
 				ui.Answers.Enqueue(DialogResult.Yes);
 				ui.Click("executeDailyReportButton");
 				Assert.Equal(2, ui.Messages.Count);
-				Assert.Contains("Daily report Z", File.ReadAllText(Paper));
+				Assert.Contains("Daily report Z", File.ReadAllText(Ui.Paper));
 
 				// The stand-in has no update server, so the started update is refused.
 				ui.Click("getFirmwareUpdateInformationsButton");
@@ -95,14 +93,13 @@ namespace Telbetec.FiscalPrinterService.Tests
 				date.Value = new DateTime(2020, 3, 4);
 				ui.Click("scheduledServiceSetDateButton");
 				Assert.StartsWith("108: The value is not valid.", ui.Messages[2]);
-
 			}
 		}
 
 		[Fact]
 		public void UnsentMessagesAreCountedRegisteredAndReported()
 		{
-			File.Delete(Paper);
+			File.Delete(Ui.Paper);
 			using (var ui = new Ui())
 			{
 				ui.Click("eKasaRetrieveUnsentMessageCountButton");
@@ -114,7 +111,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 
 				ui.Get<DateTimePicker>("printUnsentReceiptRangeFromDateDateTimePicker").Value = new DateTime(2026, 12, 1);
 				ui.Click("printUnsentReceiptReportButton");
-				Assert.Contains("Unsent messages 12/01/2026 00:00", File.ReadAllText(Paper));
+				Assert.Contains("Unsent messages 12/01/2026 00:00", File.ReadAllText(Ui.Paper));
 
 				ui.Get<DateTimePicker>("printUnsentReceiptRangeFromDateDateTimePicker").Value = DateTime.Today.AddDays(1);
 				Assert.False(ui.Get<Button>("printUnsentReceiptReportButton").Enabled);

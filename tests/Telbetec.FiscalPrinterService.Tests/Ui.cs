@@ -22,6 +22,9 @@ namespace Telbetec.FiscalPrinterService.Tests
 			Application.Idle += this.OnIdle;
 		}
 
+		/// <summary>The file that the printer stand-in appends its printouts to.</summary>
+		public static readonly string Paper = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "FiscalPrinterStandIn.paper.txt");
+
 		public ApplicationConfiguration Configuration { get; }
 
 		public MainDialogue Main { get; }
