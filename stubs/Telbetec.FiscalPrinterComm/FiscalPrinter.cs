@@ -1,8 +1,9 @@
 /*
  * Stand-in for the fiscal printer behind Telbetec.FiscalPrinterComm, written from the program's
  * calls. There is no hardware: one in-memory device per process, shared by every connection, keeps
- * the properties, clock, header and trailer lines, logos, log, licences, inspection requests and
- * unsent messages, so what one job writes the next one reads back. What the device prints is
+ * the properties, clock, header and trailer lines, logos, log, licences, firmware update request,
+ * inspection requests and unsent messages, so what one job writes the next one reads back. It
+ * sends unsent messages and installs the offered firmware update itself. What the device prints is
  * appended to the paper roll file "FiscalPrinterStandIn.paper.txt" in the temporary folder.
  * Calls return 0 on success or one of the error codes listed in ErrorMessages.
  */
@@ -19,7 +20,7 @@ namespace Telbetec.FiscalPrinterComm
 	public sealed class FiscalPrinter : IDisposable
 	{
 		private const int PropertyDoesNotExist = 106, PropertyIsReadOnly = 107, InvalidValue = 108, NotAllowedInState = 109, BitmapTooLarge = 110,
-			InvalidIndex = 111, ServerNotReachable = 140, NotConnected = 200, PortNotFound = 201;
+			InvalidIndex = 111, NotConnected = 200, PortNotFound = 201;
 
 		/// <summary>The device writes the update deadline as day, month, year and time.</summary>
 		private const string UpdateDateFormat = "ddMMyyyyHHmmss", CutLine = "----- cut -----";
@@ -34,7 +35,6 @@ namespace Telbetec.FiscalPrinterComm
 			{ NotAllowedInState, "The command is not allowed in the printer's state." },
 			{ BitmapTooLarge, "The bitmap is larger than the printer allows (384 x 512 dots)." },
 			{ InvalidIndex, "The index is out of range." },
-			{ ServerNotReachable, "The server cannot be reached." },
 			{ NotConnected, "The printer is not connected." },
 			{ PortNotFound, "The port was not found." }
 		};
@@ -303,8 +303,16 @@ namespace Telbetec.FiscalPrinterComm
 						progress = 0;
 						return 0;
 					case SimpleCommand.SendCloudMessages:
+						Properties[EFoxProperty.UnsentCloudMessagesCount] = "0";
+						progress = 0;
+						return 0;
 					case SimpleCommand.UpdateFirmware:
-						return ServerNotReachable;
+						if (!FirmwareUpdate.Available)
+							return NotAllowedInState;
+						Properties[EFoxProperty.FiscalPrinterFirmwareVersion] = FirmwareUpdate.PrinterVersion;
+						Properties[EFoxProperty.IcmFirmwareVersion] = FirmwareUpdate.IcmVersion;
+						FirmwareUpdate.Available = FirmwareUpdate.Fired = false;
+						return 0;
 					case SimpleCommand.PrintXReport:
 					case SimpleCommand.PrintZReport:
 						if (command == SimpleCommand.PrintZReport)

@@ -17,8 +17,8 @@ namespace Telbetec.FiscalPrinterService.Tests
 				Assert.Empty(ui.Messages);
 				Assert.Equal("Telbetec", ui.Text("producerTextBox"));
 				Assert.Equal("00012345", ui.Text("serialNumberTextBox"));
-				Assert.Equal("2.0.4", ui.Text("fiscalPrinterFirmareVersionTextBox"));
-				Assert.Contains("SSID: 'Shop'", ui.Text("connectionParametersTextBox"));
+				Assert.Equal("3", ui.Text("protocolVersionTextBox"));
+				Assert.Equal("SSID: 'Shop', IP: 127.0.0.1, internet is accessible", ui.Text("connectionParametersTextBox"));
 			}
 		}
 

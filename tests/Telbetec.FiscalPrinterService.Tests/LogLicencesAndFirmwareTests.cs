@@ -48,7 +48,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 		}
 
 		[Fact]
-		public void FirmwareUpdateIsReadAndDeferred()
+		public void FirmwareUpdateIsReadDeferredAndInstalled()
 		{
 			using (var ui = new Ui())
 			{
@@ -65,6 +65,15 @@ namespace Telbetec.FiscalPrinterService.Tests
 				ui.Click("getFirmwareUpdateInformationsButton");
 				Assert.NotEqual(deadline, ui.Text("firmwareUpdateRequiredByTextBox"));
 				Assert.False(ui.Get<Button>("deferUpdateButton").Enabled);
+
+				ui.Answers.Enqueue(DialogResult.Yes);
+				ui.Click("updateFirmwareButton");
+				Assert.Equal("The firmware update has started.", ui.Messages[4]);
+				ui.Click("getFirmwareUpdateInformationsButton");
+				Assert.Equal("No firmware update is available.", ui.Messages[5]);
+				ui.Click("readBasicInformationsButton");
+				Assert.Equal("2.1.0", ui.Text("fiscalPrinterFirmareVersionTextBox"));
+				Assert.Equal("1.4.0", ui.Text("moduleFirmwareVersionTextBox"));
 			}
 		}
 	}

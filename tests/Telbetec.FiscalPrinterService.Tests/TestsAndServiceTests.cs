@@ -51,12 +51,6 @@ namespace Telbetec.FiscalPrinterService.Tests
 				ui.Click("executeDailyReportButton");
 				Assert.Equal(2, ui.Messages.Count);
 				Assert.Contains("Daily report Z", File.ReadAllText(Ui.Paper));
-
-				// The stand-in has no update server, so the started update is refused.
-				ui.Click("getFirmwareUpdateInformationsButton");
-				ui.Answers.Enqueue(DialogResult.Yes);
-				ui.Click("updateFirmwareButton");
-				Assert.StartsWith("140: The server cannot be reached.", ui.Messages[4]);
 			}
 		}
 
@@ -107,6 +101,11 @@ namespace Telbetec.FiscalPrinterService.Tests
 				ui.Click("eKasaRegisterUnsentMessagesButton");
 				ui.Click("eKasaRetrieveUnsentMessageCountButton");
 				Assert.Equal("0", ui.Text("eKasaCountOfUnsentMessagesTextBox"));
+				ui.Click("cloudRetrieveUnsentMessageCountButton");
+				Assert.Equal("1", ui.Text("cloudCountOfUnsentMessagesTextBox"));
+				ui.Click("cloudSendUnsentMessagesButton");
+				ui.Click("cloudRetrieveUnsentMessageCountButton");
+				Assert.Equal("0", ui.Text("cloudCountOfUnsentMessagesTextBox"));
 				Assert.Empty(ui.Messages);
 
 				ui.Get<DateTimePicker>("printUnsentReceiptRangeFromDateDateTimePicker").Value = new DateTime(2026, 12, 1);
