@@ -299,11 +299,8 @@ namespace Telbetec.FiscalPrinterComm
 						Properties[EFoxProperty.FiscalState] = "2";
 						return Print("Fiscal mode set");
 					case SimpleCommand.RegisterUnsentDataMessages:
-						Properties[EFoxProperty.UnsentDataMessagesCount] = "0";
-						progress = 0;
-						return 0;
 					case SimpleCommand.SendCloudMessages:
-						Properties[EFoxProperty.UnsentCloudMessagesCount] = "0";
+						Properties[command == SimpleCommand.SendCloudMessages ? EFoxProperty.UnsentCloudMessagesCount : EFoxProperty.UnsentDataMessagesCount] = "0";
 						progress = 0;
 						return 0;
 					case SimpleCommand.UpdateFirmware:
