@@ -299,9 +299,9 @@ namespace Telbetec.FiscalPrinterService.Communication
             lines.Add(attributes);
             string remaining = message ?? "";
             // Double-width characters take two cells, so only half as many fit. For example, a
-            // font width of 48 gives 24 characters per line.
+            // font width of 48 gives 24 characters per line. A width below one breaks nothing.
             int lineWidth = (attributes & EFoxFontAttributes.DoubleWidth) == 0 ? fontWidth : fontWidth / 2;
-            while (remaining.Length > lineWidth)
+            while (lineWidth > 0 && remaining.Length > lineWidth)
             {
                 // LastIndexOf searches backwards from index lineWidth, so a space right at the
                 // limit still counts as a break point.

@@ -440,9 +440,9 @@ namespace Telbetec.FiscalPrinterService.Communication
             lines.Add(attributes);
             string remained = message ?? "";
             // Double-width characters take two columns, so only half as many fit: a 42-column font
-            // allows 21.
+            // allows 21. A width below one (an unread width of 0, or 1 halved) breaks nothing.
             int width = ((attributes & EFoxFontAttributes.DoubleWidth) == 0) ? fontWidth : fontWidth / 2;
-            while (remained.Length > width)
+            while (width > 0 && remained.Length > width)
             {
                 // LastIndexOf searches backwards from position width. A space in the right half of
                 // the line ends the piece just after that space; otherwise (no space, or one

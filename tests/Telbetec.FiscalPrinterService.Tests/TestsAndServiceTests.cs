@@ -31,6 +31,19 @@ namespace Telbetec.FiscalPrinterService.Tests
 				ui.Click("firstDrawerTestButton");
 				device.GetProperty(EFoxProperty.DrawerOpened, out drawer);
 				Assert.Equal("1", drawer);
+
+				// A font width that the device does not give as a number is reported as an error.
+				var properties = (System.Collections.Generic.Dictionary<EFoxProperty, string>)typeof(FiscalPrinter).GetField("Properties", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+				properties[EFoxProperty.FontBLineLength] = string.Empty;
+				try
+				{
+					ui.Click("characterPrintTestButton");
+					Assert.Contains("The value is not valid.", Assert.Single(ui.Messages));
+				}
+				finally
+				{
+					properties[EFoxProperty.FontBLineLength] = "56";
+				}
 			}
 		}
 
