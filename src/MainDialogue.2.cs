@@ -794,15 +794,16 @@ namespace Telbetec.FiscalPrinterService
 			
 			var result = worker.ProcessProperties(props);
 			// The three branches decide, from the error code and the error text, what goes into
-			// the details box. When neither of the first two conditions holds, the box is cleared.
+			// the details box. Without an error code the box is cleared; with one, the error text
+			// is shown, or the code itself when there is no text.
 			if ( ! ErrorInformation.IsErrorCode(errorCodeProperty.Value) ) {
-				printerErrorDetailsTextBox.Text = errorTextProperty.Value;
+				printerErrorDetailsTextBox.Clear();
 			}
 			else if ( string.IsNullOrEmpty(errorTextProperty.Value) ) {
 				printerErrorDetailsTextBox.Text = "[" + errorCodeProperty.Value + "]";
 			}
 			else {
-				printerErrorDetailsTextBox.Clear();
+				printerErrorDetailsTextBox.Text = errorTextProperty.Value;
 			}
 
 			// The receipt type is shown only while the printer state reports an open receipt.

@@ -3,6 +3,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 	using System;
 	using System.Linq;
 	using System.Windows.Forms;
+	using Telbetec.FiscalPrinterComm;
 	using Telbetec.FiscalPrinterService.Configuration;
 	using Xunit;
 
@@ -25,6 +26,8 @@ namespace Telbetec.FiscalPrinterService.Tests
 		[Fact]
 		public void ReadPrinterStatesFillsStatesAndUsage()
 		{
+			FiscalPrinter.TryConnectUsb("/dev/ttyS0", out var device, out _, out _, out _);
+			using (device)
 			using (var ui = new Ui())
 			{
 				ui.Click("readPrinterStatesButton");
@@ -32,6 +35,23 @@ namespace Telbetec.FiscalPrinterService.Tests
 				Assert.NotEqual(string.Empty, ui.Text("printerStateTextBox"));
 				Assert.NotEqual(string.Empty, ui.Text("fiscalStateTextBox"));
 				Assert.NotNull(ui.Get<PictureBox>("protectedStorageUsedCapacityServicingPictureBox").Image);
+
+				// The error text is shown while the device reports an error code, and only then.
+				try
+				{
+					device.SetProperty(EFoxProperty.ErrorString, "Paper jam");
+					device.SetProperty(EFoxProperty.ErrorExtension, "0x00000012");
+					ui.Click("readPrinterStatesButton");
+					Assert.Equal("Paper jam", ui.Text("printerErrorDetailsTextBox"));
+					device.SetProperty(EFoxProperty.ErrorExtension, "0x00000000");
+					ui.Click("readPrinterStatesButton");
+					Assert.Equal(string.Empty, ui.Text("printerErrorDetailsTextBox"));
+				}
+				finally
+				{
+					device.SetProperty(EFoxProperty.ErrorString, string.Empty);
+					device.SetProperty(EFoxProperty.ErrorExtension, string.Empty);
+				}
 			}
 		}
 
