@@ -121,11 +121,12 @@ namespace Telbetec.FiscalPrinterService.Communication
                 sw.WriteLine(": [");
 
                 // WriteLogLine decides whether a line is written at all, so it receives the
-                // separator flag instead of this loop writing the separator.
+                // separator flag instead of this loop writing the separator, and tells whether it
+                // wrote the line.
                 foreach (string line in logLines)
                 {
-                    WriteLogLine(sw, line, comma);
-                    comma = true;
+                    if (WriteLogLine(sw, line, comma))
+                        comma = true;
                 }
 
                 if (comma)
@@ -161,6 +162,8 @@ namespace Telbetec.FiscalPrinterService.Communication
                     sb.Append("\\u").Append(((int)c).ToString("x4", CultureInfo.InvariantCulture));
                 else if (c == '\"')
                     sb.Append("\\\"");
+                else if (c == '\\')
+                    sb.Append("\\\\");
                 else
                     sb.Append(c);
             }
@@ -236,7 +239,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// A well-formed record has four tab-separated fields: next index, record data, timestamp
         /// and tick count.
         /// </summary>
-        private static void WriteLogLine(StreamWriter sw, string logLine, bool addSeparator)
+        private static bool WriteLogLine(StreamWriter sw, string logLine, bool addSeparator)
         {
             string[] fields = logLine.Split('\t');
 
@@ -256,7 +259,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                 // For HEX communication there is additional trash-line in the log
                 // I don't know yet where is the origin, so for the moment we will skip it
                 if (string.IsNullOrEmpty(fields[1]) && fields[0] == "-1")
-                    return;
+                    return false;
 
                 // The separator is written only after the skip check above.
                 if (addSeparator)
@@ -281,6 +284,8 @@ namespace Telbetec.FiscalPrinterService.Communication
                 WriteJsonObjectValue(sw, "NextRecord", fields[0], true);
                 sw.Write('}');
             }
+
+            return true;
         }
     }
 }

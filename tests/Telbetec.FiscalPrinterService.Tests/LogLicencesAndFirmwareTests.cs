@@ -2,6 +2,7 @@ namespace Telbetec.FiscalPrinterService.Tests
 {
 	using System.IO;
 	using System.Windows.Forms;
+	using Telbetec.FiscalPrinterComm;
 	using Telbetec.FiscalPrinterService.Communication;
 	using Xunit;
 
@@ -11,8 +12,10 @@ namespace Telbetec.FiscalPrinterService.Tests
 		public void FiscalPrinterLogIsSavedToTheChosenFile()
 		{
 			var fileName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".log.json");
+			FiscalPrinter.TryConnectUsb("/dev/ttyS0", out var device, out _, out _, out _);
 			try
 			{
+				device.SetProperty(EFoxProperty.Ssid, "Shop\\Floor 1");
 				using (var ui = new Ui())
 				{
 					ui.FileNames.Enqueue(fileName);
@@ -25,9 +28,12 @@ namespace Telbetec.FiscalPrinterService.Tests
 				Assert.Contains("\"RecordData\": \"Day opened\"", saved);
 				Assert.Contains("Paper roll replaced", saved);
 				Assert.Contains("2026-12-02", saved);
+				Assert.Contains("\"Ssid\": \"Shop\\\\Floor 1\"", saved);
 			}
 			finally
 			{
+				device.SetProperty(EFoxProperty.Ssid, "Shop");
+				device.Dispose();
 				File.Delete(fileName);
 			}
 		}
