@@ -73,14 +73,14 @@ namespace Telbetec.FiscalPrinterService
                 }
 
                 this.liceses++;
-                this.builder.Append("<tr>");
+                this.builder.Append("<tbody>");
                 string name = GetLicenceIdentifier(license.Index);
                 this.AddRowText(name, license.Name);
                 this.AddRowValue("LicenseStartDate", license.StartDate.ToFullDateAndTime(this.translator));
                 this.AddRowValue("LicenseEndDate", license.EndDate.ToFullDateAndTime(this.translator));
                 this.AddRowValue("LicenseServerState", this.GetServerStateText(license.StateOnCloud));
                 this.AddRowValue("LicenseActiveState", GetActiveStateText(license.Active));
-                this.builder.AppendLine("</tr>");
+                this.builder.AppendLine("</tbody>");
             }
 
             #endregion
@@ -101,7 +101,7 @@ namespace Telbetec.FiscalPrinterService
             {
                 // Translated headers are escaped as well as the values, so resource text cannot
                 // inject markup.
-                this.builder.Append("<th>").Append(SecurityElement.Escape(header)).Append(":</th><td>");
+                this.builder.Append("<tr><th>").Append(SecurityElement.Escape(header)).Append(":</th><td>");
                 this.builder.Append(SecurityElement.Escape(value)).AppendLine("</td></tr>");
             }
 
