@@ -271,13 +271,12 @@ namespace Telbetec.FiscalPrinterService
 			Support.SetTabState(textLogoTabControl, identificationDataTabPage, false);
 			// Draws the Wi-Fi indicator with no signal value until real data has been read from
 			// the device.
-			Support.DrawWiFiState(wifiSignalQualityPictureBox, null, 0,
+			Support.DrawWiFiState(wifiSignalQualityPictureBox, null, MinimalCorrectSignalState,
 				 MaximalCorrectSignalState);
 
 			var now = DateTime.Now;
-			var nowLocal = now.ToLocalTime();
-			dateDateTimePicker.Value = nowLocal.Date;
-			timeDateTimePicker.Value = nowLocal;
+			dateDateTimePicker.Value = now.Date;
+			timeDateTimePicker.Value = now;
 		}
 
 		/// <summary>
@@ -523,7 +522,7 @@ namespace Telbetec.FiscalPrinterService
 			connectionParametersTextBox.Text = connectionBuilder.ToString();
 
 			// A missing signal level is passed as an empty string instead of null.
-			Support.DrawWiFiState(wifiSignalQualityPictureBox, wifiSignalLevel.Value ?? "", 0,
+			Support.DrawWiFiState(wifiSignalQualityPictureBox, wifiSignalLevel.Value ?? "", MinimalCorrectSignalState,
 				 MaximalCorrectSignalState);
 
 
@@ -692,10 +691,10 @@ namespace Telbetec.FiscalPrinterService
 			object sender, 
 			EventArgs e)
 		{
-			var freeSize = new PropertyOperationDefinition(EFoxProperty.BitmapWidth);
+			var bitmapWidth = new PropertyOperationDefinition(EFoxProperty.BitmapWidth);
 			var totalSize = new PropertyOperationDefinition(EFoxProperty.BitmapMemorySize);
 			var freeSpace = new PropertyOperationDefinition(EFoxProperty.BitmapMemoryFreeSpace);
-			var props = new[] { freeSize, freeSpace, totalSize };
+			var props = new[] { bitmapWidth, freeSpace, totalSize };
 			var result = worker.ProcessProperties(props);
 			if ( result.Status == CommunicationStatus.OK ) {
 				Support.FormatNumericValue(
@@ -716,7 +715,7 @@ namespace Telbetec.FiscalPrinterService
 
 				Support.FormatNumericValue(
 					bitmapWidthTextBox, 
-					freeSize.Value, 
+					bitmapWidth.Value, 
 					"N0", 
 					"", 
 					out int width

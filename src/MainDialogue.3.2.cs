@@ -100,23 +100,23 @@ namespace Telbetec.FiscalPrinterService
 
 		private void SimpleCommandWithQuestionButton_Click(object sender, EventArgs e)
 		{
-			string questionKey;
-			string procesingStateKey;
+			string question;
+			string progressMessage;
 			string resultKey;
 			SimpleCommand command;
 
 			if (sender == updateFirmwareButton)
 			{
 				command = SimpleCommand.UpdateFirmware;
-				questionKey = translator.GetText("StartUpdateQuestion");
-				procesingStateKey = translator.GetText("UpdatingFirmware");
+				question = translator.GetText("StartUpdateQuestion");
+				progressMessage = translator.GetText("UpdatingFirmware");
 				resultKey = "UpdateStarted";
 			}
 			else if (sender == executeDailyReportButton)
 			{
 				command = SimpleCommand.PrintZReport;
-				questionKey = translator.GetText("ExecuteFinancialReport");
-				procesingStateKey = translator.GetText("PrintingReport");
+				question = translator.GetText("ExecuteFinancialReport");
+				progressMessage = translator.GetText("PrintingReport");
 				// The Z report has no success message, like the commands without a question.
 				resultKey = null;
 			}
@@ -124,10 +124,10 @@ namespace Telbetec.FiscalPrinterService
 				return;
 
 			// No is the default answer. Closing the box or answering No sends nothing.
-			if (messageBox.AskExclamationYesNo(questionKey, DialogResult.No) != DialogResult.Yes)
+			if (messageBox.AskExclamationYesNo(question, DialogResult.No) != DialogResult.Yes)
 				return;
 
-			CommunicationResult result = worker.SendSimpleCommand(command, procesingStateKey);
+			CommunicationResult result = worker.SendSimpleCommand(command, progressMessage);
 			DisplayResult(result, resultKey);
 		}
 

@@ -81,32 +81,32 @@ namespace Telbetec.FiscalPrinterService
 
 		private void SimpleCommandButton_Click(object sender, EventArgs e)
 		{
-			string startingMessageTextName;
+			string startingMessage;
 			Telbetec.FiscalPrinterComm.SimpleCommand command;
 			if (sender == this.beeperTestButton)
 			{
 				command = Telbetec.FiscalPrinterComm.SimpleCommand.SoundImmediate;
-				startingMessageTextName = this.translator.GetText("BeepMessage");
+				startingMessage = this.translator.GetText("BeepMessage");
 			}
 			else if (sender == this.paperCutterTestButton)
 			{
 				command = Telbetec.FiscalPrinterComm.SimpleCommand.CutPaper;
-				startingMessageTextName = this.translator.GetText("CuttingPaper");
+				startingMessage = this.translator.GetText("CuttingPaper");
 			}
 			else if (sender == this.printDailyFinancialReportButton)
 			{
 				command = Telbetec.FiscalPrinterComm.SimpleCommand.PrintXReport;
-				startingMessageTextName = this.translator.GetText("PrintingReport");
+				startingMessage = this.translator.GetText("PrintingReport");
 			}
 			else if (sender == this.sendResetPrinterCommandButton)
 			{
 				command = Telbetec.FiscalPrinterComm.SimpleCommand.ResetPrinter;
-				startingMessageTextName = this.translator.GetText("ResetPrinter");
+				startingMessage = this.translator.GetText("ResetPrinter");
 			}
 			else if (sender == this.storeAllBitmapsButton)
 			{
 				command = Telbetec.FiscalPrinterComm.SimpleCommand.StoreAllBitmaps;
-				startingMessageTextName = this.translator.GetText("StoreAllBitmaps");
+				startingMessage = this.translator.GetText("StoreAllBitmaps");
 			}
 			else
 			{
@@ -114,7 +114,7 @@ namespace Telbetec.FiscalPrinterService
 				return;
 			}
 
-			Communication.CommunicationResult result = this.worker.SendSimpleCommand(command, startingMessageTextName);
+			Communication.CommunicationResult result = this.worker.SendSimpleCommand(command, startingMessage);
 			this.DisplayResult(result);
 		}
 
@@ -132,8 +132,8 @@ namespace Telbetec.FiscalPrinterService
 			{
 				successMessageTextName = "BitmapErased";
 
-				string confirmQuestionTextName = this.translator.GetText("ClearBitmapImage");
-				if (this.messageBox.AskExclamationYesNo(confirmQuestionTextName, DialogResult.No) != DialogResult.Yes)
+				string confirmQuestion = this.translator.GetText("ClearBitmapImage");
+				if (this.messageBox.AskExclamationYesNo(confirmQuestion, DialogResult.No) != DialogResult.Yes)
 				{
 					return;
 				}
@@ -151,11 +151,11 @@ namespace Telbetec.FiscalPrinterService
 
 		private void WriteFiscalSettingsButton_Click(object sender, EventArgs e)
 		{
-			bool sendEmptyValue = this.paymentRegistrationCheckBox.Enabled && (
+			bool writePaymentRegistration = this.paymentRegistrationCheckBox.Enabled && (
 				this.paymentRegistrationCheckBox.CheckState != CheckState.Indeterminate);
 
 			Communication.PropertyOperationDefinition operationWithPaymentRegistration;
-			if (sendEmptyValue)
+			if (writePaymentRegistration)
 			{
 				operationWithPaymentRegistration = new Communication.PropertyOperationDefinition(
 					Telbetec.FiscalPrinterComm.EFoxProperty.PaymentsRegistration,
@@ -181,7 +181,7 @@ namespace Telbetec.FiscalPrinterService
 
 			Communication.CommunicationResult result = this.worker.ProcessProperties(operations);
 
-			if (operationWithPaymentRegistration.Exists && !sendEmptyValue)
+			if (operationWithPaymentRegistration.Exists && !writePaymentRegistration)
 			{
 				this.paymentRegistrationCheckBox.Enabled = true;
 				SetCheckBoxValue(this.paymentRegistrationCheckBox, operationWithPaymentRegistration.Value);

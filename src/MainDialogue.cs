@@ -300,9 +300,6 @@ namespace Telbetec.FiscalPrinterService {
 		private GroupBox eKasaMessagesGroupBox;
 		private TableLayoutPanel eKasaMessagesTableLayoutPanel;
 
-		#region Constructors
-		#endregion
-
 		#region Private Methods
 
 		/// <summary>
@@ -552,9 +549,6 @@ namespace Telbetec.FiscalPrinterService {
 
 			this.DisplayResult(result, message);
 		}
-		#endregion
-
-		#region ITranslationSource Members
 		#endregion
 	}
 }
