@@ -21,7 +21,7 @@ namespace Telbetec.FiscalPrinterService
         /// </summary>
         internal static DateTime RemoveSeconds(DateTime dateTime) => dateTime.AddSeconds(-dateTime.Second).AddMilliseconds(-dateTime.Millisecond);
 
-        internal static bool TryMergeNumbersAsLocalTime(DateTime date, DateTime time, out DateTime result)
+        internal static bool TryMergeDateAndTimeAsLocalTime(DateTime date, DateTime time, out DateTime result)
         {
             // See https://docs.microsoft.com/en-us/dotnet/api/system.datetime.parseexact
             string strDate = date.ToString("yyyy-MM-dd");

@@ -65,7 +65,7 @@ namespace Telbetec.FiscalPrinterService
 			}
 			else
 			{
-				bool successful = ConvertTime.TryMergeNumbersAsLocalTime(
+				bool successful = ConvertTime.TryMergeDateAndTimeAsLocalTime(
 					this.dateDateTimePicker.Value, this.timeDateTimePicker.Value, out dateTime);
 				if (!successful)
 				{

@@ -46,7 +46,7 @@ namespace Telbetec.FiscalPrinterService
 				// The date picker gives only the day and the time picker gives only the clock
 				// time, so the two are merged into one local DateTime before the reset command is
 				// built.
-				bool mergeResult = ConvertTime.TryMergeNumbersAsLocalTime(
+				bool mergeResult = ConvertTime.TryMergeDateAndTimeAsLocalTime(
 						scheduledServiceDateDateTimePicker.Value.Date,
 						scheduledServiceTimeDateTimePicker.Value,
 						out DateTime newTime);
@@ -68,13 +68,13 @@ namespace Telbetec.FiscalPrinterService
 		/// </summary>
 		void GetPrintUnsentReceiptRange(out DateTime from, out DateTime to)
 		{
-			ConvertTime.TryMergeNumbersAsLocalTime(
+			ConvertTime.TryMergeDateAndTimeAsLocalTime(
 					printUnsentReceiptRangeFromDateDateTimePicker.Value.Date,
 					printUnsentReceiptRangeFromTimeDateTimePicker.Value,
 					out from);
 			from = ConvertTime.RemoveSeconds(from);
 
-			ConvertTime.TryMergeNumbersAsLocalTime(
+			ConvertTime.TryMergeDateAndTimeAsLocalTime(
 					printUnsentReceiptRangeToDateDateTimePicker.Value.Date,
 					printUnsentReceiptRangeToTimeDateTimePicker.Value,
 					out to);
@@ -653,7 +653,7 @@ namespace Telbetec.FiscalPrinterService
 			CommunicationResult result = worker.ReadFiscalPrinterLog(logData);
 			// Failures other than an application error are reported and stop the handler. An
 			// application error still lets the log data read so far be saved.
-			if ( result.Status != CommunicationStatus.OK && ! result.IsGetApplicationError() ) {
+			if ( result.Status != CommunicationStatus.OK && ! result.HasOnlyApplicationErrors() ) {
 				DisplayResult(result);
 				return;
 			}
@@ -677,7 +677,7 @@ namespace Telbetec.FiscalPrinterService
 			// After a successful save, an application error is reported only once the file has
 			// been written. Cancelling the save dialog returns before this point, so nothing is
 			// reported.
-			if ( ! result.IsGetApplicationError() ) {
+			if ( ! result.HasOnlyApplicationErrors() ) {
 				return;
 			}
 			DisplayResult(result);

@@ -49,10 +49,10 @@ namespace Telbetec.FiscalPrinterService
 			// ToArray still works on the MemoryStream after the DeflateStream has closed it.
 			using var compressed = new MemoryStream();
 
-			using (var zip = new DeflateStream(compressed, CompressionMode.Compress))
+			using (var deflate = new DeflateStream(compressed, CompressionMode.Compress))
 			{
 				var uncompressed = Encoding.UTF8.GetBytes(exception.ToString());
-				zip.Write(uncompressed, 0, uncompressed.Length);
+				deflate.Write(uncompressed, 0, uncompressed.Length);
 			}
 
 			return compressed.ToArray();

@@ -36,13 +36,13 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Проверка наличия ошибки, определяемой в приложении.
         /// </summary>
         /// <returns> Возвращает значение логического типа. </returns>
-        public bool IsGetApplicationError()
+        public bool HasOnlyApplicationErrors()
         {
             // ErrorList must not be null here, because the constructor stores whatever it is
             // given.
-            foreach (var listError in this.ErrorList)
+            foreach (var error in this.ErrorList)
             {
-                if (!listError.ApplicationError)
+                if (!error.ApplicationError)
                 {
                     return false;
                 }

@@ -775,7 +775,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                 worker.ReportProgress(i * fullPercentValue / lines.Count);
             }
 
-            state = new WorkerUserState(GetText("WaitingForPrinterMessage"), supportCancelation: false);
+            state = new WorkerUserState(GetText("WaitingForPrinterMessage"), supportsCancellation: false);
             worker.ReportProgress(0, state);
             // EndNonFiscal is called even after a failed line or a cancellation.
             result = printer.EndNonFiscal(true);
@@ -1205,7 +1205,7 @@ namespace Telbetec.FiscalPrinterService.Communication
              List<int> logoList)
         {
             string caption = GetText("PrintingBitmaps");
-            WorkerUserState state = new WorkerUserState(caption, supportCancelation: logoList.Count > 0);
+            WorkerUserState state = new WorkerUserState(caption, supportsCancellation: logoList.Count > 0);
             // With zero or one logo no percentage is shown (-1); with several, each finished logo
             // advances it, so 3 logos report 33, 66 and 100.
             worker.ReportProgress((logoList.Count > 1) ? 0 : -1, state);
@@ -1246,7 +1246,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                     return;
                 }
 
-                state = new WorkerUserState(caption, supportCancelation: (logoList.Count - 1) > (i + 1));
+                state = new WorkerUserState(caption, supportsCancellation: (logoList.Count - 1) > (i + 1));
                 worker.ReportProgress((logoList.Count > 1) ? (i + 1) * fullPercentValue / logoList.Count : -1,
                     state);
             }
@@ -1375,7 +1375,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             // Shows the upload caption with progress at 0, then hands the image, index and worker
             // to SetBitmap in one call.
             string caption = GetText("UploadingImage");
-            WorkerUserState state = new WorkerUserState(caption, supportCancelation: false);
+            WorkerUserState state = new WorkerUserState(caption, supportsCancellation: false);
             worker.ReportProgress(0, state);
 
             int result;

@@ -107,7 +107,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         {
 
             // Cancelling is disabled while the connection is being made.
-            var userState = new WorkerUserState(GetText("ConnectingProgress", "Connecting..."), false /*cancelEnabled*/);
+            var userState = new WorkerUserState(GetText("ConnectingProgress", "Connecting..."), supportsCancellation: false);
             worker.ReportProgress(-1, userState);
 
             int errorCode;
@@ -192,7 +192,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
                 // An empty message with cancelling disabled resets the label and the button before
                 // the task reports its own progress.
-                var userState = new WorkerUserState("", false /*cancelEnabled*/);
+                var userState = new WorkerUserState("", supportsCancellation: false);
                 worker.ReportProgress(-1, userState);
 
                 OnExecuteWorker(printer, worker, (T)e.Argument);
@@ -254,7 +254,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             if (e.UserState is WorkerUserState state)
             {
                 progressLabel.Text = state.Message;
-                abortButton.Enabled = state.SupportCancelation && !worker.CancellationPending;
+                abortButton.Enabled = state.SupportsCancellation && !worker.CancellationPending;
             }
 
             // A negative percentage, which is what every report from this class sends, switches

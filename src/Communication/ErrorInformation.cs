@@ -39,7 +39,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                 int result = printer.GetProperty(EFoxProperty.ErrorExtension, out errorExtension);
                 // On a lost link the constructor returns here, so ErrorExtension and
                 // PrinterErrorText stay null.
-                if (IsDiconnected(result)) // Strateno spojeni
+                if (IsDisconnected(result)) // Strateno spojeni
                     return;
 
                 // An all-zero extension means no extra fault, so it is not stored and ToString
@@ -129,7 +129,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Treats packet timeout, communication timeout and application disconnection as a lost
         /// link. In that case the constructor reads no further properties.
         /// </summary>
-        private static bool IsDiconnected(int result)
+        private static bool IsDisconnected(int result)
         {
             switch (result)
             {

@@ -8,13 +8,13 @@ namespace Telbetec.FiscalPrinterService.Communication
     using Atrip.Utilities;
     using global::Telbetec.FiscalPrinterComm;
 
-    /// <summary>Manages log data related to application trace log and computer system usb segments data.</summary>
+    /// <summary>Collects the printer's properties and log records and saves them as JSON.</summary>
     /// <CreationDate>2017-07-24</CreationDate>
     internal sealed partial class FiscalPrinterLogData
     {
 
 
-        /// <inheritdoc cref="GetBooleanProperty"/>
+        /// <summary>Reads the value of a boolean property, where "1" is true and "0" is false.</summary>
         public static bool GetBooleanProperty(EFoxProperty property, string value, out bool booleanValue)
         {
             // Non-boolean properties return false, so SetProperty goes on to its other
@@ -68,8 +68,8 @@ namespace Telbetec.FiscalPrinterService.Communication
 
             bool boolValue;
 
-            // conversion to logs cannot be inplemented using translation files because
-            // diagnosting is executed in language indepedent computers you need to read
+            // conversion to logs cannot be implemented using translation files because
+            // diagnostics is executed on language independent computers you need to read
             // raw data without any language conversion
             if (GetBooleanProperty(property, value, out boolValue))
             {
@@ -84,25 +84,25 @@ namespace Telbetec.FiscalPrinterService.Communication
             }
 
             string pattern, result;
-            string pattenProperry = property.ToString();
+            string propertyName = property.ToString();
 
-            if (this.translator.TryGetTextTranslationPattern("PropertyConvert", pattenProperry, value, out pattern))
+            if (this.translator.TryGetTextTranslationPattern("PropertyConvert", propertyName, value, out pattern))
             {
                 result = string.Format(CultureInfo.CurrentCulture, pattern, value);
-                this.properties.Add(pattenProperry, GetPrefixedString(result));
+                this.properties.Add(propertyName, GetQuotedString(result));
                 return;
             }
 
             if (TryConvertValueFormat(property, value, out result))
             {
-                // A blank MandatoryFirmwareUpdateDateTime gives an empty result, logged as null.
+                // A blank MandatoryFirmwareUpdateDateTime gives a null result, logged as null.
                 if (string.IsNullOrEmpty(result))
                 {
-                    this.properties.Add(pattenProperry, "null");
+                    this.properties.Add(propertyName, "null");
                     return;
                 }
 
-                this.properties.Add(pattenProperry, GetPrefixedString(result));
+                this.properties.Add(propertyName, GetQuotedString(result));
                 return;
             }
 
@@ -111,16 +111,16 @@ namespace Telbetec.FiscalPrinterService.Communication
             // zeros.
             if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out intValue) && !IsString(property))
             {
-                this.properties.Add(pattenProperry, value);
+                this.properties.Add(propertyName, value);
                 return;
             }
 
-            this.properties.Add(pattenProperry, GetPrefixedString(value));
+            this.properties.Add(propertyName, GetQuotedString(value));
         }
 
         private static void WriteJsonObjectValue(StreamWriter sw, string name, string value, bool allowNumber)
         {
-            sw.Write(GetPrefixedString(name));
+            sw.Write(GetQuotedString(name));
             sw.Write(": ");
 
             int numberValue;
@@ -132,7 +132,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             }
             else
             {
-                sw.Write(GetPrefixedString(value));
+                sw.Write(GetQuotedString(value));
             }
         }
 

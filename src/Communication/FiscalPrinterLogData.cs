@@ -90,7 +90,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             {
                 sw.WriteLine('{');
                 sw.Write(Padding);
-                sw.Write(GetPrefixedString("Properties"));
+                sw.Write(GetQuotedString("Properties"));
                 sw.WriteLine(": {");
 
                 // The comma flag writes a separator and a line break before every entry except the
@@ -103,7 +103,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                         sw.WriteLine(',');
 
                     sw.Write("        ");
-                    sw.Write(GetPrefixedString(pair.Key));
+                    sw.Write(GetQuotedString(pair.Key));
                     sw.Write(": ");
                     // Values are written raw, because SetProperty already quoted them or left them
                     // bare.
@@ -117,7 +117,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                 comma = false;
 
                 sw.Write(Padding);
-                sw.Write(GetPrefixedString("Log"));
+                sw.Write(GetQuotedString("Log"));
                 sw.WriteLine(": [");
 
                 // WriteLogLine decides whether a line is written at all, so it receives the
@@ -151,7 +151,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             return sourceDateTime.Substring(1, sourceDateTime.Length - 2);
         }
 
-        private static string GetPrefixedString(string source)
+        private static string GetQuotedString(string source)
         {
             var sb = new StringBuilder(source.Length + source.Length);   // Provedu návrh, umím, že může být potřeba 2x více prostoru
             sb.Append('\"');
@@ -178,7 +178,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// </summary>
         public string UniqueNumber { get; private set; }
 
-        // "buildDateTime": "2015-08-30 15:58:28",
+        // "parsedDateTime": "2015-08-30 15:58:28",
         private static bool TryConvertValueFormat(EFoxProperty property, string originalValue, out string logValue)
         {
             // Returning false means no special handling applies, and SetProperty then tries its
@@ -225,13 +225,13 @@ namespace Telbetec.FiscalPrinterService.Communication
         {
             // The exact parse and the output both use the invariant culture, so the file does not
             // depend on the user's locale.
-            if (!DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime buildDateTime))
+            if (!DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime parsedDateTime))
             {
                 convertedDateTime = null;
                 return false;
             }
 
-            convertedDateTime = buildDateTime.ToString(DateTimeFormatString, CultureInfo.InvariantCulture);
+            convertedDateTime = parsedDateTime.ToString(DateTimeFormatString, CultureInfo.InvariantCulture);
             return true;
         }
 

@@ -4,7 +4,7 @@ namespace Telbetec.FiscalPrinterService.Communication
     using System.Windows.Forms;
     using global::Telbetec.FiscalPrinterComm;
 
-    /// <summary>Infromation about the settings stored in the memory of the fiscal printer.</summary>
+    /// <summary>Information about the settings stored in the memory of the fiscal printer.</summary>
     /// <CreationDate>2016-09-23</CreationDate>
     internal sealed partial class FiscalPrinterSettings
     {

@@ -62,8 +62,8 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// <value>The edit box.</value>
         public TextBox EditBox { get; }
 
-        /// <summary>Gets a value indicating whether is possible to display the added property on user interface.</summary>
-        /// <value><c>true</c> if this instance is visible; otherwise, <c>false</c>.</value>
+        /// <summary>Gets a value indicating whether the printer has the property.</summary>
+        /// <value><c>true</c> if the printer has the property; otherwise, <c>false</c>.</value>
         public bool Exists { get; internal set; }
 
         /// <summary>Gets the operation.</summary>
@@ -71,7 +71,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         public PropertyOperationType Operation { get; }
 
         /// <summary>Gets a value indicating whether user interface display property value can fail.</summary>
-        /// <value><c>true</c> if possible absense; otherwise, <c>false</c>.</value>
+        /// <value><c>true</c> if possible absence; otherwise, <c>false</c>.</value>
         public bool PossibleAbsence { get; internal set; }
 
         /// <summary>Gets the property.</summary>
@@ -86,7 +86,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
         /// <summary>Converts <see cref="EFoxProperty.BuildDateTime"/> text date time to localized value.</summary>
         /// <param name="propertyValue">The property value.</param>
-        /// <returns>The reformated property value.</returns>
+        /// <returns>The reformatted property value.</returns>
         public static string ConvertBuildDateTime(string propertyValue)
         {
             DateTime dt;

@@ -7,14 +7,14 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Passed as the ReportProgress user state; sets the label text and whether Abort is
         /// available.
         /// </summary>
-        public WorkerUserState(string message, bool supportCancelation)
+        public WorkerUserState(string message, bool supportsCancellation)
         {
-            this.SupportCancelation = supportCancelation;
+            this.SupportsCancellation = supportsCancellation;
             this.Message = message;
         }
 
         public string Message { get; }
 
-        public bool SupportCancelation { get; }
+        public bool SupportsCancellation { get; }
     }
 }

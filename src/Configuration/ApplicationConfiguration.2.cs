@@ -9,13 +9,6 @@ namespace Telbetec.FiscalPrinterService.Configuration
     /// </summary>
     internal sealed partial class ApplicationConfiguration : IDisposable
     {
-        #region « Private fields »
-        #endregion
-        #region CTOR
-        #endregion
-
-        #region « Public properties »
-        #endregion
         #region « Public properties »
 
         public string HostAddress

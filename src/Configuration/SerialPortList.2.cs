@@ -47,8 +47,5 @@ namespace Telbetec.FiscalPrinterService.Configuration
             return portsList;
         }
         #endregion
-        #region « Private methods »
-
-        #endregion
     }
 }
