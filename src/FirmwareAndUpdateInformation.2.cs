@@ -11,7 +11,7 @@ namespace Telbetec.FiscalPrinterService
     {
 
         [SuppressMessage("Style", "RCS1208:Reduce 'if' nesting.", Justification = "Readability")]
-        internal void SetFirmwareUpdateRequiredByValue(string dateTime, int result, ITranslationTextLoader translator)
+        internal void SetFirmwareUpdateRequiredByValue(string dateTime, int errorCode, ITranslationTextLoader translator)
         {
             // dateTime may be "" which means N/A, or a string of zeros which means manual update;
             // otherwise "ddMMyyyyHHmm" or "ddMMyyyyHHmmss"
@@ -30,9 +30,9 @@ namespace Telbetec.FiscalPrinterService
             else
             {
                 this.FirmwareUpdateRequiredBy = null;
-                // "N/A" applies only when the input is empty and result is zero. With a nonzero
-                // result, an empty input leaves the message empty or null.
-                if (string.IsNullOrEmpty(dateTime) && result == 0)
+                // "N/A" applies only when the input is empty and errorCode is zero. With a nonzero
+                // errorCode, an empty input leaves the message empty or null.
+                if (string.IsNullOrEmpty(dateTime) && errorCode == 0)
                 {
                     // N/A
                     if (!translator.TryGetText("Update", "N/A", out this.firmwareUpdateRequiredByMessage))

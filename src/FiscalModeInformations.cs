@@ -36,16 +36,16 @@ namespace Telbetec.FiscalPrinterService
         /// Writes one line of label, space and value. A null or empty setting is shown as the
         /// translated not-set text.
         /// </summary>
-        void AddIdentificationData(VerySimpleRtfBuilder rtf, string name, EFoxProperty value)
+        void AddIdentificationData(VerySimpleRtfBuilder rtf, string labelCode, EFoxProperty property)
         {
-            rtf.Append(RtfTextStyles.Italic, GetSettingsText(name)).Append(' ');
-            string validate = data.GetValue(value);
-            if (string.IsNullOrEmpty(validate))
+            rtf.Append(RtfTextStyles.Italic, GetSettingsText(labelCode)).Append(' ');
+            string settingValue = data.GetValue(property);
+            if (string.IsNullOrEmpty(settingValue))
             {
-                validate = GetSettingsText("IdentifierNotSet");
+                settingValue = GetSettingsText("IdentifierNotSet");
             }
 
-            rtf.AppendLine(validate);
+            rtf.AppendLine(settingValue);
         }
 
         /// <summary>

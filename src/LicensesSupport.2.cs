@@ -13,12 +13,12 @@ namespace Telbetec.FiscalPrinterService
         /// A null array produces an empty table, not an exception. Invalid licences are skipped by
         /// Add.
         /// </summary>
-        public static string ToHtml(this EFoxLicenceData[] liceses, TranslateWindowsForm translator)
+        public static string ToHtml(this EFoxLicenceData[] licences, TranslateWindowsForm translator)
         {
             var html = new LicenseHtmlBuilder(translator);
-            if (liceses != null)
+            if (licences != null)
             {
-                foreach (var license in liceses)
+                foreach (var license in licences)
                 {
                     html.Add(license);
                 }
@@ -41,7 +41,7 @@ namespace Telbetec.FiscalPrinterService
             /// <summary>
             /// Counts only licences actually rendered. It decides whether a spacer row is needed.
             /// </summary>
-            private int liceses;
+            private int renderedLicences;
 
             #endregion
 
@@ -67,12 +67,12 @@ namespace Telbetec.FiscalPrinterService
                 }
 
                 // The spacer goes between licences only, never before the first one.
-                if (this.liceses > 0)
+                if (this.renderedLicences > 0)
                 {
                     this.builder.AppendLine("<tr><th><br/></th><td><br/></td></tr>");
                 }
 
-                this.liceses++;
+                this.renderedLicences++;
                 this.builder.Append("<tbody>");
                 string name = GetLicenceIdentifier(license.Index);
                 this.AddRowText(name, license.Name);

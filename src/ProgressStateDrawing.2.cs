@@ -11,14 +11,6 @@ namespace Telbetec.FiscalPrinterService
     /// </summary>
     internal sealed partial class ProgressStateDrawing
     {
-        #region Private Constants
-        #endregion
-        #region Private Fields
-        #endregion
-
-        #region « Properties »
-
-        #endregion
         #region CTOR
 
         /// <summary>
@@ -115,9 +107,6 @@ namespace Telbetec.FiscalPrinterService
                 }
             }
         }
-        #endregion
-
-        #region « Nested type »
         #endregion
     }
 }

@@ -43,10 +43,6 @@ namespace Telbetec.FiscalPrinterService
 
 		#endregion
 
-		#region Constructors
-
-		#endregion
-
 		#region Public Properties
 
 		public bool DrawScaleGauge { get; set; }

@@ -31,17 +31,13 @@ namespace Telbetec.FiscalPrinterService
         private const int MinimalPercentValue = 0;
         #endregion
 
-        #region « Properties »
-
-        #endregion
-
         #region Public «Methods»        
         /// <summary>
         /// Convert value to correct format of right now set user culture and write it to textBox.
         /// It will add a given suffix for currency and others.
         /// </summary>
         public static void FormatNumericValue([NotNull] TextBox textBox, string value, [NotNull] string format,
-            [NotNull] string sufix, out int number)
+            [NotNull] string suffix, out int number)
         {
             // The input is parsed as invariant text and shown in the user culture. Number style
             // accepts sign, grouping and a zero fraction. Example: "1,234" becomes 1234 and, with
@@ -49,7 +45,7 @@ namespace Telbetec.FiscalPrinterService
             // shown unchanged and reports 0.
             if (int.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
             {
-                textBox.Text = number.ToString(format, UserCulture) + sufix;
+                textBox.Text = number.ToString(format, UserCulture) + suffix;
             }
             else
             {
@@ -61,9 +57,9 @@ namespace Telbetec.FiscalPrinterService
         /// <summary>
         /// Converts a number to user printable string using currently selected format
         /// </summary>
-        public static string FormatToUserString(decimal vale, [NotNull] string format)
+        public static string FormatToUserString(decimal value, [NotNull] string format)
         {
-            return vale.ToString(format, UserCulture);
+            return value.ToString(format, UserCulture);
         }
 
         /// <summary>
@@ -170,7 +166,7 @@ namespace Telbetec.FiscalPrinterService
         }
 
         /// <summary>
-        /// Determines whether this instance is [receipt open] the specified printer state text value.
+        /// Determines whether the printer state text value means an open receipt.
         /// </summary>
         public static bool IsReceiptOpen(string printerStateTextValue)
         {
@@ -342,8 +338,8 @@ namespace Telbetec.FiscalPrinterService
         /// </param>
         /// 
         /// <param name="tabEnabled">
-        /// The tab state value. When <see langword="true"/> the <see cref="tabPage"/> will
-        /// be visible; when <see langword="false"/> then the <see cref="tabPage"/> will be hidden.
+        /// The tab state value. When <see langword="true"/> the <paramref name="tabPage"/> will
+        /// be visible; when <see langword="false"/> then the <paramref name="tabPage"/> will be hidden.
         /// </param>
         internal static void SetTabState([NotNull] TabControl tabControl, [NotNull] TabPage tabPage, bool tabEnabled)
         {
@@ -364,10 +360,6 @@ namespace Telbetec.FiscalPrinterService
                 }
             }
         }
-        #endregion
-
-        #region «Private Methods»
-
         #endregion
     }
 }

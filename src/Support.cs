@@ -28,9 +28,6 @@ namespace Telbetec.FiscalPrinterService
 	/// </summary>
 	internal static partial class Support
 	{
-		#region Constants
-
-		#endregion
 
 		#region Public Properties
 
@@ -43,10 +40,6 @@ namespace Telbetec.FiscalPrinterService
 		/// Gets the currently used culture.
 		/// </summary>
 		public static CultureInfo UserCulture => CultureInfo.CurrentCulture;
-
-		#endregion
-
-		#region Public Methods
 
 		#endregion
 
@@ -149,7 +142,7 @@ namespace Telbetec.FiscalPrinterService
 			dialogue.Translator = translator;
 			var libraryInformation = LibraryInformation.ReadLibraryInformation();
 			dialogue.AddNativeLibrary(libraryInformation.NativeLibraryName, libraryInformation.NativeLibraryVersion);
-			if (translator.TryGetText("MainDialogue", "ApplicationCaptionLite", out var text))
+			if (translator.TryGetText("MainDialogue", MainDialogue.ApplicationCaption, out var text))
 				dialogue.TranslatableApplicationName = text;
 
 			dialogue.ShowDialog();
@@ -162,12 +155,12 @@ namespace Telbetec.FiscalPrinterService
 		/// <summary>
 		/// Below 80 is blue, 80 to 89 is orange-red, and 90 or more is red.
 		/// </summary>
-		private static Color GetUsageColour(int usagePercent)
+		private static Color GetUsageColour(int signalLevel)
 		{
-			if (usagePercent < 80)
+			if (signalLevel < 80)
 				return Color.DeepSkyBlue;
 
-			if (usagePercent < 90)
+			if (signalLevel < 90)
 				return Color.OrangeRed;
 
 			return Color.Red;
@@ -177,12 +170,12 @@ namespace Telbetec.FiscalPrinterService
 		/// Below 45 is red, 45 to 59 is yellow, and 60 or more is green; the thresholds apply to
 		/// the raw value whatever range the caller passed.
 		/// </summary>
-		private static Color GetWiFiStateColor(int usagePercent)
+		private static Color GetWiFiStateColor(int signalLevel)
 		{
-			if (usagePercent < 45)
+			if (signalLevel < 45)
 				return Color.Red;
 
-			if (usagePercent < 60)
+			if (signalLevel < 60)
 				return Color.Yellow;
 			return Color.Green;
 		}
