@@ -502,7 +502,7 @@ namespace Telbetec.FiscalPrinterService {
 			// All controls below are filled from updateInformations before DisplayResult runs. The
 			// window therefore reflects whatever the worker returned, even when the result then
 			// reports an error.
-			result = this.worker.GetFirmeareUpdateInformations(out updateInformations);
+			result = this.worker.GetFirmwareUpdateInformations(out updateInformations);
 			// The nullable flags give each LED three states. Null greys out the label as unknown.
 			// False leaves it enabled with the LED off. True lights the LED and enables the
 			// matching action button.

@@ -118,7 +118,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// info is assigned whatever the dialogue holds, also after cancellation or an error. Check
         /// the returned status before using it.
         /// </summary>
-        public CommunicationResult GetFirmeareUpdateInformations(out FirmwareAndUpdateInformation info)
+        public CommunicationResult GetFirmwareUpdateInformations(out FirmwareAndUpdateInformation info)
         {
             using (var dialogue = new CommunicationWorkerDialogue<FirmwareAndUpdateInformation>(this.configuration, this.Worker_GetFirmwareUpdate))
             {

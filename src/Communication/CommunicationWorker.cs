@@ -139,7 +139,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// The out value is copied from dialogue.Value whatever the status, so after a stop it
         /// holds only what was read up to that point; check the returned status first.
         /// </summary>
-        public CommunicationResult GetFirmeareUpdateInformations(out FirmwareAndUpdateInformation info)
+        public CommunicationResult GetFirmwareUpdateInformations(out FirmwareAndUpdateInformation info)
         {
             using (var dialogue = new CommunicationWorkerDialogue<FirmwareAndUpdateInformation>(configuration,
                 Worker_GetFirmwareUpdate))

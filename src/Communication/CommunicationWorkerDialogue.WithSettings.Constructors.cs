@@ -12,23 +12,23 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// The base delegates are passed as null, so only these two fields carry the work, and
         /// OnExecuteWorker is overridden to call them with Settings added.
         /// </summary>
-        private readonly ParametrisedCommunucationWork2 parametrisedCommunucationWorker;
+        private readonly ParametrisedCommunicationWork2 parametrisedCommunicationWorker;
 
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ParametrisedCommunucationWork2 communucationWorker, ValT arguments, CfgT settings)
-            : base(configuration, (CommunicationWorkerDialogue<ValT>.ParametrisedCommunucationWork)null, arguments)
+        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ParametrisedCommunicationWork2 communicationWorker, ValT arguments, CfgT settings)
+            : base(configuration, null, arguments)
         {
             this.Settings = settings;
-            this.parametrisedCommunucationWorker = communucationWorker;
+            this.parametrisedCommunicationWorker = communicationWorker;
         }
 
         /// <summary>
         /// The argument stays default(ValT) here, because ValT is the return type of this worker.
         /// </summary>
-        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ReturnValueCommunucationWork2 communucationWorker, CfgT settings)
-            : base(configuration, (CommunicationWorkerDialogue<ValT>.ReturnValueCommunucationWork)null)
+        public CommunicationWorkerDialogue(ApplicationConfiguration configuration, ReturnValueCommunicationWork2 communicationWorker, CfgT settings)
+            : base(configuration, null)
         {
             this.Settings = settings;
-            this.returnValueCommunucationWorker = communucationWorker;
+            this.returnValueCommunicationWorker = communicationWorker;
         }
 
     }

@@ -6,13 +6,13 @@ namespace Telbetec.FiscalPrinterService.Communication
     /// <CreationDate>2016-09-06</CreationDate>
     internal static partial class CommunicationWorkerGuiConfig
     {
-        /// <summary>The is an simulated delay to show progress message for a while, 2.5 s.</summary>
+        /// <summary>The simulated delay to show progress message for a while, 2.5 s.</summary>
         public const int DebugDelayTime_Connect = 2500;
 
-        /// <summary>The is an simulated delay to show progress message for a while, 2.5 s.</summary>
+        /// <summary>The simulated delay to show progress message for a while, 2.5 s.</summary>
         public const int DebugDelayTime_Disconnect = 2500;
 
-        /// <summary>The is an simulated delay to show progress message for a while, 500 ms.</summary>
+        /// <summary>The simulated delay to show progress message for a while, 500 ms.</summary>
         public const int DebugDelayTime_Property = 500;
 
         /// <summary>The maximal progress the progress bar can show.</summary>
@@ -21,16 +21,16 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// <summary>The result to indicate a detected problem.</summary>
         public const DialogResult ResultCritical = DialogResult.Yes;
 
-        /// <summary>The result to inidcate no printer status information.</summary>
+        /// <summary>The result to indicate no printer status information.</summary>
         public const DialogResult ResultError = DialogResult.No;
 
-        /// <summary>The result if the transaction successfuly completed.</summary>
+        /// <summary>The result if the transaction successfully completed.</summary>
         public const DialogResult ResultOK = DialogResult.OK;
 
         /// <summary>Time in ms after the window is shown to user.</summary>
         public const int ShowProgressWindowTimeAfter = 500;
 
-        /// <summary>The is an simulated delay to show progress message for a while, 2.5 s.</summary>
+        /// <summary>The simulated delay to show progress message for a while, 2.5 s.</summary>
         [System.Diagnostics.Conditional("DEBUG2")]
         public static void DebugDelay(int time)
         {
