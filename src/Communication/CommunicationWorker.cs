@@ -50,9 +50,9 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Pause in milliseconds, passed to Thread.Sleep after each display column in both passes
         /// of the display test.
         /// </summary>
-        private const int displayTetsDelay = 1 * 150;
+        private const int displayTestDelay = 150;
 
-        private const int fullPercentValue = 100;
+        private const int fullPercentValue = CommunicationWorkerGuiConfig.MaxPercent;
 
         /// <summary>
         /// The display test spends 0 to 50 percent on the filling pass and 50 to 100 on the
@@ -270,9 +270,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                 Worker_ReadLogData, logData))
             {
                 DialogResult result = dialogue.ShowDialog(this.parent);
-                CommunicationResult communicationResult = 
-                    new CommunicationResult(result, dialogue.ErrorList, dialogue.ErrorException);
-                return communicationResult;
+                return new CommunicationResult(result, dialogue.ErrorList, dialogue.ErrorException);
             }
         }
 
@@ -304,8 +302,8 @@ namespace Telbetec.FiscalPrinterService.Communication
             using (var dialogue = new CommunicationWorkerDialogue<FiscalPrinterSettings, bool>(
                 configuration, Worker_ReadFiscalSettings, printFiscalInformations))
             {
-                DialogResult communicationStatus = dialogue.ShowDialog(parent);
-                var communicationResult = new CommunicationResult(communicationStatus, dialogue.ErrorList,
+                DialogResult dialogResult = dialogue.ShowDialog(parent);
+                var communicationResult = new CommunicationResult(dialogResult, dialogue.ErrorList,
                     dialogue.ErrorException);
                 settings = dialogue.Value;
                 return communicationResult;
@@ -632,22 +630,22 @@ namespace Telbetec.FiscalPrinterService.Communication
                     ProcessResult(printer, result, errorList, EFoxProperty.DisplayRows);
                 }
 
-                Thread.Sleep(displayTetsDelay);
+                Thread.Sleep(displayTestDelay);
                 // Progress for the filling pass runs up to 50: with width 20, column 10 reports
                 // 25.
                 worker.ReportProgress(w * halfPercentValue / width);
             }
 
-            string zeroChar = new string(' ', 1);
+            string space = new string(' ', 1);
             for (int w = 1; ContinueCycle(errorList, worker, w <= width); w++)
             {
                 for (int h = 1; ContinueCycle(errorList, worker, h <= height); h++)
                 {
-                    result = printer.DisplayTextAt(w, h, zeroChar);
+                    result = printer.DisplayTextAt(w, h, space);
                     ProcessResult(printer, result, errorList, EFoxProperty.DisplayRows);
                 }
 
-                Thread.Sleep(displayTetsDelay);
+                Thread.Sleep(displayTestDelay);
                 // The clearing pass continues from 50: with width 20, column 10 reports 75 and the
                 // last column 100.
                 worker.ReportProgress(halfPercentValue + (w * halfPercentValue / width));
@@ -690,24 +688,24 @@ namespace Telbetec.FiscalPrinterService.Communication
             if (errorCode < 0)
                 return result;
 
-            string isFirmwareUpdateRequired;
+            string firmwareUpdateRequiredBy;
             errorCode = printer.GetProperty(EFoxProperty.MandatoryFirmwareUpdateDateTime,
-                out isFirmwareUpdateRequired);
+                out firmwareUpdateRequiredBy);
             // When the printer lacks this property, its code is neither stored nor recorded; since
             // that code is positive, the next read still happens.
             if (errorCode != PropertyDoesNotExistsErrorCode)
             {
-                result.SetFirmwareUpdateRequiredByValue(isFirmwareUpdateRequired, errorCode, translator);
+                result.SetFirmwareUpdateRequiredByValue(firmwareUpdateRequiredBy, errorCode, translator);
                 ProcessResult(printer, errorCode, errorList, null);
             }
 
             if (errorCode < 0)
                 return result;
 
-            string isIcmUpdateRequired;
-            errorCode = printer.GetProperty(EFoxProperty.IcmFirmwareVersion, out isIcmUpdateRequired);
+            string currentIcmVersion;
+            errorCode = printer.GetProperty(EFoxProperty.IcmFirmwareVersion, out currentIcmVersion);
             ProcessResult(printer, errorCode, errorList, null);
-            result.CurrentIcmVersion = isIcmUpdateRequired;
+            result.CurrentIcmVersion = currentIcmVersion;
 
             return result;
         }
@@ -960,14 +958,14 @@ namespace Telbetec.FiscalPrinterService.Communication
             if (item.PossibleAbsence && result == PropertyDoesNotExistsErrorCode)
             {
                 GenerateMissingValueForDebugging(ref result, ref item);
-                return 0;
+                return CommunicationSucceeded;
             }
 
             // True when the read succeeded and produced a value; for an optional property with a
             // null target, this turns a write into a read.
-            bool comparisonFailed = result == CommunicationSucceeded && value != null;
-            bool nullToNullComparison = item.PossibleAbsence && item.Value == null && comparisonFailed;
-            if (item.Operation == PropertyOperationType.Read || nullToNullComparison)
+            bool valueRead = result == CommunicationSucceeded && value != null;
+            bool readForNullTarget = item.PossibleAbsence && item.Value == null && valueRead;
+            if (item.Operation == PropertyOperationType.Read || readForNullTarget)
             {
                 item.Value = value;
                 return result;
@@ -1087,14 +1085,14 @@ namespace Telbetec.FiscalPrinterService.Communication
             ProcessResult(printer, result, errorList, EFoxProperty.LicenceCount);
             // An unreadable count is recorded as an error and yields an empty array, as does a
             // count of zero.
-            if ((result != 0) || (count == 0))
+            if ((result != CommunicationSucceeded) || (count == 0))
             {
                 return new EFoxLicenceData[0];
             }
 
             EFoxLicenceData[] licences = new EFoxLicenceData[count];
             worker.ReportProgress(0);
-            for (int i = 1; (i <= count) && (result == 0) && !worker.CancellationPending; i++)
+            for (int i = 1; (i <= count) && (result == CommunicationSucceeded) && !worker.CancellationPending; i++)
             {
                 EFoxLicenceData licence;
                 result = printer.GetLicenceData(i, out licence);
@@ -1119,7 +1117,7 @@ namespace Telbetec.FiscalPrinterService.Communication
             worker.ReportProgress(-1, state);
             // Enum.GetValues yields every declared member, so a printer that lacks one does not
             // fail the read; only codes other than the absence code count.
-            foreach (EFoxProperty property in (EFoxProperty[])Enum.GetValues(typeof(EFoxProperty)))
+            foreach (EFoxProperty property in Enum.GetValues(typeof(EFoxProperty)))
             {
                 int ret = printer.GetProperty(property, out string value);
                 if (ret != PropertyDoesNotExistsErrorCode)
