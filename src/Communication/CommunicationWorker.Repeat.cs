@@ -67,7 +67,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
         private const int CommunicationSucceeded = 0;
 
-        private const int displayTetsDelay = 150;
+        private const int displayTestDelay = 150;
 
         private const int fullPercentValue = 100;
 
@@ -468,7 +468,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
                 // The 150 ms pause per column sets the sweep speed; 20 columns take about 3 s per
                 // sweep.
-                Thread.Sleep(displayTetsDelay);
+                Thread.Sleep(displayTestDelay);
                 worker.ReportProgress(i * halfPercentValue / displayColumnCount);
             }
 
@@ -483,7 +483,7 @@ namespace Telbetec.FiscalPrinterService.Communication
                     ProcessResult(printer, result, errorList, EFoxProperty.DisplayRows);
                 }
 
-                Thread.Sleep(displayTetsDelay);
+                Thread.Sleep(displayTestDelay);
                 worker.ReportProgress(halfPercentValue + (i * halfPercentValue / displayColumnCount));
             }
 
