@@ -331,7 +331,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         public CommunicationResult SendUnsentMessages(SimpleProgressRequest request)
         {
             using (var dialogue = new CommunicationWorkerDialogue<SimpleProgressRequest>(configuration,
-                Worker_RegisterUnsentMessages, request))
+                Worker_SendUnsentMessages, request))
             {
                 DialogResult result = dialogue.ShowDialog(parent);
                 return new CommunicationResult(result, dialogue.ErrorList, dialogue.ErrorException);
@@ -718,24 +718,24 @@ namespace Telbetec.FiscalPrinterService.Communication
         private bool Worker_CharacterPrintTest(FiscalPrinter printer, BackgroundWorker worker,
             List<ErrorInformation> errorList)
         {
-            int result, lineWidth1, lineWidth2;
+            int result, fontALineWidth, fontBLineWidth;
             // A failed width read is recorded but does not stop the method here; the recorded
             // error later keeps the print loop from running.
-            result = printer.GetProperty(EFoxProperty.FontALineLength, out lineWidth1);
+            result = printer.GetProperty(EFoxProperty.FontALineLength, out fontALineWidth);
             ProcessResult(printer, result, errorList, EFoxProperty.FontALineLength);
 
-            result = printer.GetProperty(EFoxProperty.FontBLineLength, out lineWidth2);
+            result = printer.GetProperty(EFoxProperty.FontBLineLength, out fontBLineWidth);
             ProcessResult(printer, result, errorList, EFoxProperty.FontBLineLength);
 
             List<object> lines = new List<object>(512);
             string testName = GetText("TestTexts", "PrintCharacterTextHeader");
             string testUrl = GetText("TestTexts", "PrintCharacterTextURL");
 
-            AddPrintLines(lines, testNameStyle, testName, lineWidth1, 0);
-            AddPrintLines(lines, testUrlStyle, testUrl, lineWidth1, 0);
-            AddPrintLines(lines, testNameSeparatorStyle, null, lineWidth1, 0);
-            AddPrintLines(lines, firstFontAttributesList, pangram, lineWidth1, 2);
-            AddPrintLines(lines, secondFontAttributesList, pangram, lineWidth2, 2);
+            AddPrintLines(lines, testNameStyle, testName, fontALineWidth, 0);
+            AddPrintLines(lines, testUrlStyle, testUrl, fontALineWidth, 0);
+            AddPrintLines(lines, testNameSeparatorStyle, null, fontALineWidth, 0);
+            AddPrintLines(lines, firstFontAttributesList, pangram, fontALineWidth, 2);
+            AddPrintLines(lines, secondFontAttributesList, pangram, fontBLineWidth, 2);
             // A final None marker resets the printer's font before the document is closed.
             lines.Add(EFoxFontAttributes.None);
 
@@ -1359,7 +1359,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Sends the request's command, then shows the printer's progress under the request's
         /// caption.
         /// </summary>
-        private void Worker_RegisterUnsentMessages(FiscalPrinter printer, BackgroundWorker worker,
+        private void Worker_SendUnsentMessages(FiscalPrinter printer, BackgroundWorker worker,
             List<ErrorInformation> errorList, SimpleProgressRequest request)
         {
             int result = printer.SendSimpleCommand(request.Command);
@@ -1368,7 +1368,7 @@ namespace Telbetec.FiscalPrinterService.Communication
 
         private void Worker_UploadGraphicsLogo
             (FiscalPrinter printer, BackgroundWorker worker, List<ErrorInformation> errorList,
-             System.Drawing.Image image, int index)
+             Image image, int index)
         {
             // Shows the upload caption with progress at 0, then hands the image, index and worker
             // to SetBitmap in one call.

@@ -150,12 +150,12 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// Looks up a translation in the Worker section. It falls back to the given English text
         /// when there is no translator or no matching entry.
         /// </summary>
-        private string GetText(string msgName, string msgTxt)
+        private string GetText(string code, string defaultText)
         {
-            if (translator != null && translator.TryGetText("Worker", msgName, out string msg))
-                msgTxt = msg;
+            if (translator != null && translator.TryGetText("Worker", code, out string msg))
+                defaultText = msg;
 
-            return msgTxt;
+            return defaultText;
         }
 
         /// <summary>
@@ -216,14 +216,14 @@ namespace Telbetec.FiscalPrinterService.Communication
             }
         }
 
-        private void Worker_FormClosing(object sender, FormClosingEventArgs e)
+        private void CommunicationWorkerDialogue_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Blocks closing while the worker runs. BackgroundWorker clears IsBusy before it
             // raises RunWorkerCompleted, so the Close call made there succeeds.
             e.Cancel = this.worker.IsBusy;
         }
 
-        private void Worker_Load(object sender, EventArgs e)
+        private void CommunicationWorkerDialogue_Load(object sender, EventArgs e)
         {
             // Translation is available only when the owner form implements ITranslationSource.
             // Otherwise the built-in English texts remain.
@@ -349,8 +349,8 @@ namespace Telbetec.FiscalPrinterService.Communication
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Communication";
-            this.FormClosing += Worker_FormClosing;
-            this.Load += Worker_Load;
+            this.FormClosing += CommunicationWorkerDialogue_FormClosing;
+            this.Load += CommunicationWorkerDialogue_Load;
             this.ResumeLayout(false);
             this.PerformLayout();
         }

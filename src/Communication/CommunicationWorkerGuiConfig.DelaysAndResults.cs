@@ -30,7 +30,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// <summary>Time in ms after the window is shown to user.</summary>
         public const int ShowProgressWindowTimeAfter = 500;
 
-        /// <summary>The simulated delay to show progress message for a while, 2.5 s.</summary>
+        /// <summary>Sleeps for the given time in ms, only in builds with the DEBUG2 symbol.</summary>
         [System.Diagnostics.Conditional("DEBUG2")]
         public static void DebugDelay(int time)
         {
