@@ -155,12 +155,12 @@ namespace Telbetec.FiscalPrinterService
 		/// <summary>
 		/// Below 80 is blue, 80 to 89 is orange-red, and 90 or more is red.
 		/// </summary>
-		private static Color GetUsageColour(int signalLevel)
+		private static Color GetUsageColour(int usagePercent)
 		{
-			if (signalLevel < 80)
+			if (usagePercent < 80)
 				return Color.DeepSkyBlue;
 
-			if (signalLevel < 90)
+			if (usagePercent < 90)
 				return Color.OrangeRed;
 
 			return Color.Red;
