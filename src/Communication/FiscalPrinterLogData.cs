@@ -178,7 +178,7 @@ namespace Telbetec.FiscalPrinterService.Communication
         /// </summary>
         public string UniqueNumber { get; private set; }
 
-        // "parsedDateTime": "2015-08-30 15:58:28",
+        // "buildDateTime": "2015-08-30 15:58:28",
         private static bool TryConvertValueFormat(EFoxProperty property, string originalValue, out string logValue)
         {
             // Returning false means no special handling applies, and SetProperty then tries its
